@@ -446,18 +446,22 @@ namespace ValsaVo.escoladom
                 mono.SaveChanges();
 
                 //Fazer o mesmo para o material
-                for (int i = 2; i < bandedGridView1.Columns.Count; i++)
+                for (int i = 1; i < bandedGridView1.Columns.Count; i++)
                 {
                     string nome_coluna = bandedGridView1.Columns[i].FieldName;
-                    escoladom_material_presente emp = new escoladom_material_presente();
-                    int id_material = mono.escoladom_materiais.Where(m => m.nome == nome_coluna).First().id;
-                    emp.presente = true;
-                    // The material records hang off the last visitor created in the loop above.
-                    // Its id exists only because of the SaveChanges just before, which lets the
-                    // database assign it.
-                    emp.id_presenca = pr.id;
-                    emp.id_material = id_material;
-                    mono.AddToescoladom_material_presentes(emp);
+                    // One record per visitor with the material: the count typed in its column.
+                    for (int n = (int)bandedGridView1.GetRowCellValue(0, nome_coluna); n > 0; n--)
+                    {
+                        escoladom_material_presente emp = new escoladom_material_presente();
+                        int id_material = mono.escoladom_materiais.Where(m => m.nome == nome_coluna).First().id;
+                        emp.presente = true;
+                        // The material records hang off the last visitor created in the loop above.
+                        // Its id exists only because of the SaveChanges just before, which lets the
+                        // database assign it.
+                        emp.id_presenca = pr.id;
+                        emp.id_material = id_material;
+                        mono.AddToescoladom_material_presentes(emp);
+                    }
                 }
 
             }

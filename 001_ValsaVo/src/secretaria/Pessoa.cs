@@ -55,7 +55,7 @@ namespace ValsaVo.secretaria
             txtId.Text = p.id.ToString();
             txtCodpostal1.Text = p.codigo_postal1.ToString();
             txtCodPostal2.Text = p.codigo_postal2.ToString();
-            txtContribuinte.Text = p.contribuinte.ToString();
+            txtContribuinte.Text = p.contribuinte;
             deDatanasc.DateTime = p.data_nascimento;
             dePreenchimento.DateTime = p.data_preenchimento;
            txtEmail.Text = p.email.ToString();
@@ -81,6 +81,8 @@ namespace ValsaVo.secretaria
             luTipodoc.ItemIndex = result;
 
             txtDistrito.Text = p.regiao_1;
+            txtCidade.Text = p.cidade;
+            ceActivo.Checked = p.activo == 1;
             txtMorada1.Text = p.morada1.ToString();
             txtMorada2.Text = p.morada2.ToString();
             txtNome.Text = p.nome.ToString();

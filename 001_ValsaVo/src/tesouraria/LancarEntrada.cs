@@ -222,6 +222,7 @@ namespace ValsaVo.tesouraria
                                     // itself is new.
                                     if (id == -1)
                                         mono.tesouraria_recibos.AddObject(recibo);
+                                    recibo.tesouraria_lancamento = tmp;
 
                                     mono.SaveChanges();
                                     mb.GravadoSucesso();

@@ -1,0 +1,76 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+using DevExpress.XtraEditors;
+
+namespace ValsaVo.escoladom
+{
+    /// <summary>
+    /// Column chart of the attendance (presenca == true, visitors included) per class, over the
+    /// lessons between two dates, both included. Nothing is changed.
+    /// </summary>
+    public class GraficoPorTurmas : XtraForm
+    {
+        private DateEdit deInicio;
+        private DateEdit deFim;
+        private SimpleButton btVer;
+        private Chart chPresencas;
+
+        public GraficoPorTurmas()
+        {
+            InitializeComponent();
+        }
+
+        private void btVer_Click(object sender, EventArgs e)
+        {
+            monoEntities mono = new monoEntities();
+            DateTime inicio = deInicio.DateTime.Date, fim = deFim.DateTime.Date.AddDays(1);
+            var turmas = mono.escoladom_presencas.Where(p => p.presenca == true && p.escoladom_aula.data >= inicio && p.escoladom_aula.data < fim)
+                .Select(p => p.escoladom_aula.escoladom_turma.nome).ToList();
+            chPresencas.Series.Clear();
+            Series s = chPresencas.Series.Add("Presenças");
+            s.ChartType = SeriesChartType.Column;
+            foreach (var g in turmas.GroupBy(t => t).OrderBy(g => g.Key))
+                s.Points.AddXY(g.Key, g.Count());
+        }
+
+        private void InitializeComponent()
+        {
+            deInicio = new DateEdit();
+            deFim = new DateEdit();
+            btVer = new SimpleButton();
+            chPresencas = new Chart();
+            SuspendLayout();
+            LabelControl lbInicio = new LabelControl();
+            lbInicio.Location = new System.Drawing.Point(12, 15);
+            lbInicio.Text = "De:";
+            deInicio.Location = new System.Drawing.Point(40, 12);
+            deInicio.Size = new System.Drawing.Size(110, 20);
+            deInicio.Name = "deInicio";
+            deInicio.DateTime = new DateTime(DateTime.Today.Year, 1, 1);
+            LabelControl lbFim = new LabelControl();
+            lbFim.Location = new System.Drawing.Point(160, 15);
+            lbFim.Text = "Até:";
+            deFim.Location = new System.Drawing.Point(190, 12);
+            deFim.Size = new System.Drawing.Size(110, 20);
+            deFim.Name = "deFim";
+            deFim.DateTime = DateTime.Today;
+            btVer.Location = new System.Drawing.Point(310, 10);
+            btVer.Size = new System.Drawing.Size(75, 23);
+            btVer.Name = "btVer";
+            btVer.Text = "Ver";
+            btVer.Click += new EventHandler(btVer_Click);
+            chPresencas.ChartAreas.Add(new ChartArea("turmas"));
+            chPresencas.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            chPresencas.Location = new System.Drawing.Point(12, 44);
+            chPresencas.Size = new System.Drawing.Size(760, 400);
+            chPresencas.Name = "chPresencas";
+            ClientSize = new System.Drawing.Size(784, 456);
+            Controls.AddRange(new Control[] { lbInicio, deInicio, lbFim, deFim, btVer, chPresencas });
+            Name = "GraficoPorTurmas";
+            Text = "Presenças por turma";
+            ResumeLayout(false);
+        }
+    }
+}
