@@ -45,6 +45,7 @@ namespace ValsaVo
             this.lbEstado = new LabelControl();
             this.btFechar = new SimpleButton();
             this.SuspendLayout();
+            this.lbEstado.AutoSize = false;
             this.lbEstado.Location = new Point(12, 12);
             this.lbEstado.Name = "lbEstado";
             this.lbEstado.Size = new Size(360, 60);

@@ -627,7 +627,7 @@ namespace ValsaVo {
         {
             try
             {
-                System.Net.Mail.SmtpClient smtp = new System.Net.Mail.SmtpClient("smtp.gmail.com", 587);
+                System.Net.Mail.SmtpClient smtp = new System.Net.Mail.SmtpClient(System.Configuration.ConfigurationManager.AppSettings["smtp_host"], Convert.ToInt32(System.Configuration.ConfigurationManager.AppSettings["smtp_port"]));
                 // Port 587 needs EnableSsl for the STARTTLS upgrade before credentials are sent.
                 smtp.EnableSsl = true;
 

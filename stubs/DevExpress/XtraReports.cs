@@ -59,6 +59,7 @@ namespace DevExpress.XtraReports.UI
 
     public class XRLabel : XRControl { }
     public class XRLine : XRControl { }
+    public class XRPictureBox : XRControl { public Image Image { get; set; } }
 
     public class XRSubreport : XRControl
     {

@@ -17,6 +17,29 @@ namespace ValsaVo.Tests
     /// <summary>The database and the licence data every test starts from.</summary>
     public static class Db
     {
+        /// <summary>
+        /// The database: mono, or one of its own for a build with VV_OUT set (several builds of one tree
+        /// test at once); the test config's connection string is pointed at it before anything reads it.
+        /// </summary>
+        public static readonly string Name = Environment.GetEnvironmentVariable("VV_OUT") == null ? "mono"
+            : "mono_" + new string(Path.GetFileName(Environment.GetEnvironmentVariable("VV_OUT").TrimEnd('/')).Where(char.IsLetterOrDigit).ToArray());
+
+        static Db()
+        {
+            if (Name != "mono")
+            {
+                string config = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
+                File.WriteAllText(config, File.ReadAllText(config).Replace("Database=mono;", "Database=" + Name + ";"));
+                try { PsqlOn("postgres", "-c", "CREATE DATABASE " + Name); } catch (Exception) { }
+            }
+            // In the test runner's AppDomain, Mono's System.Web (which Entity Framework loads on its first
+            // connection) swaps in a configuration system that doesn't read this config file: put the first one back.
+            FieldInfo system = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
+            object client = system.GetValue(null);
+            new ValsaVo.monoEntities().Dispose();
+            system.SetValue(null, client);
+        }
+
         public const string UserData = "nome=Igreja de Teste#morada1=Rua da Igreja 1#morada2=#codigo_postal1=1000#codigo_postal2=100#cidade=Lisboa#contribuinte=500000000#pais=Portugal#telefone=210000000#fax=210000001#telemovel=910000000#email=igreja@example.org#pastorPresidente=Pastor Teste#tipo=rede#versao=2012#idcliente=1";
 
         /// <summary>Recreates the schema of database mono from monoModel.sql and sets main.d and main.id_utilizador.</summary>
@@ -31,9 +54,12 @@ namespace ValsaVo.Tests
             Ui.Messages.Clear();
         }
 
-        public static void Psql(params string[] args)
+        /// <summary>Runs psql on the tests' database.</summary>
+        public static void Psql(params string[] args) { PsqlOn(Name, args); }
+
+        static void PsqlOn(string database, params string[] args)
         {
-            ProcessStartInfo psi = new ProcessStartInfo("psql", "-q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U postgres -d mono " + string.Join(" ", args.Select(a => "\"" + a.Replace("\"", "\\\"") + "\"")));
+            ProcessStartInfo psi = new ProcessStartInfo("psql", "-q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U postgres -d " + database + " " + string.Join(" ", args.Select(a => "\"" + a.Replace("\"", "\\\"") + "\"")));
             psi.UseShellExecute = false;
             psi.RedirectStandardError = true;
             psi.RedirectStandardOutput = true;
@@ -61,7 +87,7 @@ namespace ValsaVo.Tests
         static readonly Dictionary<Form, DateTime> seen = new Dictionary<Form, DateTime>();
         static Control marshal;
 
-        static Ui()
+        static void Start()
         {
             ManualResetEvent ready = new ManualResetEvent(false);
             Thread t = new Thread(() =>
@@ -85,6 +111,7 @@ namespace ValsaVo.Tests
 
         public static void Run(Action action)
         {
+            lock (answers) if (marshal == null) Start();
             Exception error = null;
             marshal.Invoke((MethodInvoker)delegate
             {

@@ -47,7 +47,6 @@ namespace ValsaVo.tesouraria
                 folha.Rows.Add(r);
             }
             gcFolha.DataSource = folha;
-            gvFolha.PopulateColumns();
         }
 
         private void InitializeComponent()

@@ -51,7 +51,6 @@ namespace ValsaVo.tesouraria
                     categoria = l.tesouraria_categoria.nome, l.descricao, l.valor, pessoa = l.pessoa.nome + " " + l.pessoa.sobrenome,
                     utilizador = l.utilizador.nome_completo
                 }).ToList();
-            gvLancamentos.PopulateColumns();
         }
 
         private void gvLancamentos_DoubleClick(object sender, EventArgs e)

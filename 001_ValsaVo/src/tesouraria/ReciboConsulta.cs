@@ -41,7 +41,6 @@ namespace ValsaVo.tesouraria
                     && (deInicio.EditValue == null || r.data_emissao >= deInicio.DateTime.Date)
                     && (deFim.EditValue == null || r.data_emissao <= deFim.DateTime.Date))
                 .OrderBy(r => r.serie_recibo).ThenBy(r => r.numero_recibo).ToList();
-            gvRecibos.PopulateColumns();
         }
 
         private void btVer_Click(object sender, EventArgs e)

@@ -30,7 +30,6 @@ namespace ValsaVo.tesouraria
             gcRecibos.DataSource = mono.tesouraria_recibos.Where(r => r.impresso == false)
                 .OrderBy(r => r.serie_recibo).ThenBy(r => r.numero_recibo)
                 .Select(r => new { r.id, r.serie_recibo, r.numero_recibo, r.data_emissao, r.nome_completo, r.tesouraria_lancamento.valor }).ToList();
-            gvRecibos.PopulateColumns();
         }
 
         private void btImprimir_Click(object sender, EventArgs e)

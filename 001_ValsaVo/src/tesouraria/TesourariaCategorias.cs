@@ -55,7 +55,6 @@ namespace ValsaVo.tesouraria
             lueParent.Properties.ValueMember = "id";
             lueParent.Properties.DisplayMember = "nome";
             gcCategorias.DataSource = categorias;
-            gvCategorias.PopulateColumns();
         }
 
         private void btGravar_Click(object sender, EventArgs e)

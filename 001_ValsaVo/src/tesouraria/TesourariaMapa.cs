@@ -47,7 +47,6 @@ namespace ValsaVo.tesouraria
                 .GroupBy(l => new { l.tipo, l.categoria })
                 .OrderBy(g => g.Key.tipo).ThenBy(g => g.Key.categoria)
                 .Select(g => new { g.Key.tipo, g.Key.categoria, total = g.Sum(l => l.valor) }).ToList();
-            gvMapa.PopulateColumns();
         }
 
         private void InitializeComponent()
