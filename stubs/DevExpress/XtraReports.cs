@@ -204,6 +204,7 @@ namespace DevExpress.XtraReports.UI
                     foreach (Printed p in page)
                     {
                         if (p.Control is XRLine) g.DrawLine(Pens.Black, p.Bounds.Left, p.Bounds.Top + p.Bounds.Height / 2, p.Bounds.Right, p.Bounds.Top + p.Bounds.Height / 2);
+                        else if (p.Control is XRPictureBox) { if (((XRPictureBox)p.Control).Image != null) g.DrawImage(((XRPictureBox)p.Control).Image, p.Bounds); }
                         else g.DrawString(p.Text ?? "", p.Control.Font ?? Control.DefaultFont, Brushes.Black, p.Bounds,
                             p.Control.TextAlignment == TextAlignment.TopCenter ? center : StringFormat.GenericDefault);
                     }

@@ -66,7 +66,8 @@ namespace ValsaVo.Tests
         [Fact]
         public void AlterarChaveGravaNaConfig()
         {
-            Ui.OnDialog<DiaChave>(d => { Ui.Get<MemoEdit>(d, "memChave").Text = "CHAVE-NOVA"; Ui.Click(d, "btGravar"); });
+            // The click is posted: its MessageBoxes must not open inside the Ui timer's tick, which Mono doesn't re-enter.
+            Ui.OnDialog<DiaChave>(d => { Ui.Get<MemoEdit>(d, "memChave").Text = "CHAVE-NOVA"; d.BeginInvoke((Action)(() => Ui.Click(d, "btGravar"))); });
             Ui.Run(() =>
             {
                 main m = new main();
