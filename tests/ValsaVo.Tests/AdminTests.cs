@@ -236,7 +236,7 @@ namespace ValsaVo.Tests
         }
 
         [Fact]
-        public void EnviarErrosSoApagaOsErrosQuandoOServidorRecebe()
+        public async Task EnviarErrosSoApagaOsErrosQuandoOServidorRecebe()
         {
             Db.Psql("-c", "INSERT INTO errors (data, message, stacktrace) VALUES ('hoje', 'falha de teste', 'pilha')");
             TcpListener l = new TcpListener(IPAddress.Loopback, 0);
@@ -256,10 +256,11 @@ namespace ValsaVo.Tests
             ServicePointManager.ServerCertificateValidationCallback = delegate { return true; };
             try { Ui.Run(() => Ui.Click(m, "btEnviarErros")); }
             finally { ServicePointManager.ServerCertificateValidationCallback = null; l.Stop(); }
-            Assert.True(mensagem.Wait(10000));
-            Assert.Contains("Subject: Envios de erros em ", mensagem.Result);
-            Assert.Contains("Igreja de Teste", mensagem.Result);
-            Assert.Contains("Messagem: falha de teste", mensagem.Result);
+            // Send has returned, so the server has the message or, on a failure, the connection is gone.
+            string corpo = await mensagem;
+            Assert.Contains("Subject: Envios de erros em ", corpo);
+            Assert.Contains("Igreja de Teste", corpo);
+            Assert.Contains("Messagem: falha de teste", corpo);
             Assert.Equal(0, new monoEntities().errors.Count());
             Assert.Contains("Os erros foram enviados com sucesso.", Ui.Messages);
         }

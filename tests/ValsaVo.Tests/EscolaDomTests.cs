@@ -151,6 +151,7 @@ namespace ValsaVo.Tests
                 Ui.Get<GridView>(g, "gridView1").FocusedRowHandle = 1;
                 typeof(GridView).GetMethod("RaiseDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(Ui.Get<GridView>(g, "gridView1"), null);
                 AdicionarTurma t = g.MdiParent.MdiChildren.OfType<AdicionarTurma>().Single();
+                Ui.Get<DevExpress.XtraTab.XtraTabControl>(t, "xtraTabControl1").SelectedTabPage = Ui.Get<DevExpress.XtraTab.XtraTabPage>(t, "xtraTabPage3");
                 Ui.OnDialog<ValsaVo.dialog.DiaMaterial>(d => Ui.Click(d, "btOk"));
                 Ui.Click(t, "btAdicionarMaterial");
                 Assert.Equal(2, Ui.Get<GridView>(t, "gvAlunos").DataRowCount);

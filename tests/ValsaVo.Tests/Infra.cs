@@ -172,7 +172,8 @@ namespace ValsaVo.Tests
                     int i = handlers.FindIndex(h => h.Key.IsInstanceOfType(f));
                     if (i >= 0) { act = handlers[i].Value; handlers.RemoveAt(i); }
                 }
-                if (act != null) { seen.Remove(f); act(f); continue; }
+                // Posted, so that a MessageBox the handler leads to finds the timer free again.
+                if (act != null) { seen.Remove(f); Form form = f; f.BeginInvoke((MethodInvoker)(() => act(form))); continue; }
                 if (!seen.ContainsKey(f)) seen[f] = DateTime.Now;
                 else if ((DateTime.Now - seen[f]).TotalSeconds > 1) { seen.Remove(f); f.DialogResult = DialogResult.Cancel; }
             }

@@ -59,6 +59,7 @@ namespace ValsaVo.Tests
             Assert.NotNull(visto);
             Assert.Contains("não é válida", Ui.Get<LabelControl>(visto, "lbEstado").Text);
             Assert.True(m.fexar);
+            Assert.True(m.IsDisposed);
             // The stand-in licence carries no data, so the version check that follows closes main.
             Assert.Contains(Ui.Messages, t => t.StartsWith("A versão do programa é diferente"));
         }

@@ -15,9 +15,10 @@ namespace ValsaVo.Tests
 {
     /// <summary>Issue 7: the Tesouraria page (entries, receipts, categories, map, spreadsheet and chart).</summary>
     [Collection("db")]
-    public class TesourariaTests
+    public class TesourariaTests : IDisposable
     {
         public TesourariaTests() { Db.Reset(); }
+        public void Dispose() { System.IO.File.AppendAllText("/tmp/vv-tes/msgs.txt", "----\n" + string.Join("\n|", Ui.Messages) + "\n"); } // TEMP
 
         static T Abrir<T>(main m, string botao) where T : Form
         {
