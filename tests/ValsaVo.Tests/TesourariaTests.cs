@@ -75,6 +75,7 @@ namespace ValsaVo.Tests
             Ui.Get<LookUpEdit>(f, "lueCaixa").EditValue = caixa;
             Ui.Get<TextEdit>(f, "txtValor").Text = valor;
             Ui.Get<TextEdit>(f, "txtDescricao").Text = "teste";
+            Ui.Get<LookUpEdit>(f, "lueMetodoPagamento").ItemIndex = 0;
             if (pessoa != null) Ui.Get<SearchLookUpEdit>(f, "luePessoas").EditValue = pessoa;
             Ui.Click(f, "btGravar");
         }

@@ -251,6 +251,7 @@ namespace ValsaVo.tesouraria
 
                         // The id is re-read after SaveChanges so that a newly inserted entry's key
                         // is used for reloading and printing.
+                        if (tmp.id == 0) return; // a refused new entry was not saved: id stays -1
                         id = tmp.id;
                         // Reloading reapplies the lock if the receipt was just confirmed as
                         // printed.
