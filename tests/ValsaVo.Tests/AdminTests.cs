@@ -37,10 +37,10 @@ namespace ValsaVo.Tests
             return m.MdiChildren.OfType<T>().Last();
         }
 
-        /// <summary>Opens a modal form through the ribbon and runs act once its own loop runs, so that act may open dialogs too.</summary>
+        /// <summary>Opens a modal form through the ribbon, runs act on it and closes it.</summary>
         static void Modal<T>(string botao, Action<T> act) where T : Form
         {
-            Ui.OnDialog<T>(f => f.BeginInvoke((MethodInvoker)delegate { act(f); f.Close(); }));
+            Ui.OnDialog<T>(f => { act(f); f.Close(); });
             Ui.Run(() => { main m = new main(); m.Show(); Ui.Click(m, botao); });
         }
 

@@ -44,10 +44,12 @@ namespace ValsaVo.Tests
             typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { EventArgs.Empty });
         }
 
+        /// <summary>A person as Pessoa saves one with only the required fields filled (no contribuinte).</summary>
         static int NovaPessoa(string nome, DateTime nascimento, byte activo = 1)
         {
             monoEntities mono = new monoEntities();
-            pessoa p = new pessoa { id_estado = 1, id_estado_civil = 1, id_nacionalidade = 1, id_naturalidade = 1, id_tipo_documento = 1, nome = nome, sobrenome = "Silva", numero_documento = "1", data_nascimento = nascimento, data_preenchimento = DateTime.Today, activo = activo, morada1 = "Rua", cidade = "Lisboa" };
+            pessoa p = new pessoa { id_estado = 1, id_estado_civil = 1, id_nacionalidade = 1, id_naturalidade = 1, id_tipo_documento = 1, nome = nome, sobrenome = "Silva", numero_documento = "1", data_nascimento = nascimento, data_preenchimento = DateTime.Today, activo = activo,
+                morada1 = "Rua", morada2 = "", cidade = "Lisboa", email = "", fax = "0", telefone = "", telemovel = "", profissão = "" };
             mono.AddTopessoas(p);
             mono.SaveChanges();
             return p.id;

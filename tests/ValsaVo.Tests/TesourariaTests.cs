@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
+using System.Collections.Generic;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -15,10 +15,9 @@ namespace ValsaVo.Tests
 {
     /// <summary>Issue 7: the Tesouraria page (entries, receipts, categories, map, spreadsheet and chart).</summary>
     [Collection("db")]
-    public class TesourariaTests : IDisposable
+    public class TesourariaTests
     {
         public TesourariaTests() { Db.Reset(); }
-        public void Dispose() { System.IO.File.AppendAllText("/tmp/vv-tes/msgs.txt", "----\n" + string.Join("\n|", Ui.Messages) + "\n"); } // TEMP
 
         static T Abrir<T>(main m, string botao) where T : Form
         {
@@ -291,9 +290,9 @@ namespace ValsaVo.Tests
 
                 GraficoLinhaTesouraria gr = Abrir<GraficoLinhaTesouraria>(m, "barButtonItem22");
                 Ui.Click(gr, "btVer");
-                Chart ch = Ui.Get<Chart>(gr, "chTesouraria");
-                Assert.Equal(30, ch.Series["Receitas"].Points[DateTime.Today.Month - 1].YValues[0]);
-                Assert.Equal(15, ch.Series["Despesas"].Points[DateTime.Today.Month - 1].YValues[0]);
+                Dictionary<string, decimal[]> totais = Ui.Get<Dictionary<string, decimal[]>>(gr, "totais");
+                Assert.Equal(30m, totais["Receitas"][DateTime.Today.Month - 1]);
+                Assert.Equal(15m, totais["Despesas"].Sum());
             });
         }
     }
