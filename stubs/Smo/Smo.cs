@@ -90,7 +90,10 @@ namespace Microsoft.SqlServer.Management.Smo
             }
         }
 
-        /// <summary>"user" or "password" from the provider part of the monoEntities connection string.</summary>
+        /// <summary>The database: "mono", as the program names it, is the one its connection string points at.</summary>
+        protected string Base() { return Aspas(Database == "mono" ? Credencial("database") : Database); }
+
+        /// <summary>"user", "password" or "database" from the provider part of the monoEntities connection string.</summary>
         static string Credencial(string qual)
         {
             XmlDocument doc = new XmlDocument();
@@ -102,7 +105,7 @@ namespace Microsoft.SqlServer.Management.Smo
             foreach (string chave in pg.Keys)
             {
                 string k = chave.ToLowerInvariant().Replace(" ", "");
-                if (qual == "user" ? (k == "username" || k == "userid" || k == "uid") : (k == "password" || k == "pwd"))
+                if (qual == "user" ? (k == "username" || k == "userid" || k == "uid") : qual == "database" ? k == "database" : (k == "password" || k == "pwd"))
                     return (string)pg[chave];
             }
             return "";
@@ -127,7 +130,7 @@ namespace Microsoft.SqlServer.Management.Smo
         /// <summary>Dumps the whole database into the first device's file, written so a restore first drops what it recreates.</summary>
         public void SqlBackup(Server srv)
         {
-            Run(srv, "pg_dump", "--clean --if-exists -f " + Aspas(Devices[0].Name) + " " + Aspas(Database));
+            Run(srv, "pg_dump", "--clean --if-exists -f " + Aspas(Devices[0].Name) + " " + Base());
         }
     }
 
@@ -138,7 +141,7 @@ namespace Microsoft.SqlServer.Management.Smo
         /// <summary>Replays the first device's dump file into the database, stopping at the first error.</summary>
         public void SqlRestore(Server srv)
         {
-            Run(srv, "psql", "-X -q -v ON_ERROR_STOP=1 -f " + Aspas(Devices[0].Name) + " -d " + Aspas(Database));
+            Run(srv, "psql", "-X -q -v ON_ERROR_STOP=1 -f " + Aspas(Devices[0].Name) + " -d " + Base());
         }
     }
 }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -239,13 +238,14 @@ namespace ValsaVo.Tests
                 Ui.Get<DateEdit>(d, "deInicio").DateTime = new DateTime(2024, 3, 1);
                 Ui.Get<DateEdit>(d, "deFim").DateTime = new DateTime(2024, 3, 10);
                 Ui.Click(d, "btVer");
-                porDia = Ui.Get<Chart>(d, "chPresencas").Series[0].Points.Select(p => p.YValues[0]).ToList();
+                porDia = (Ui.Get<ZedGraph.ZedGraphControl>(d, "chPresencas").GraphPane.CurveList[0].Points as ZedGraph.PointPairList).Select(p => p.Y).ToList();
 
                 GraficoPorTurmas t = Abrir<GraficoPorTurmas>("barButtonItem13");
                 Ui.Get<DateEdit>(t, "deInicio").DateTime = new DateTime(2024, 3, 1);
                 Ui.Get<DateEdit>(t, "deFim").DateTime = new DateTime(2024, 3, 10);
                 Ui.Click(t, "btVer");
-                porTurma = Ui.Get<Chart>(t, "chPresencas").Series[0].Points.Select(p => p.AxisLabel + " " + p.YValues[0]).ToList();
+                ZedGraph.GraphPane gp = Ui.Get<ZedGraph.ZedGraphControl>(t, "chPresencas").GraphPane;
+                porTurma = (gp.CurveList[0].Points as ZedGraph.PointPairList).Select((p, i) => gp.XAxis.Scale.TextLabels[i] + " " + p.Y).ToList();
             });
             Assert.Equal(new double[] { 3, 1 }, porDia);
             Assert.Equal(new[] { "Adultos 1", "Jovens 3" }, porTurma);

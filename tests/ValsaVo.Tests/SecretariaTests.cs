@@ -8,6 +8,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
 using ValsaVo.dialog;
 using ValsaVo.secretaria;
 using Xunit;
@@ -71,6 +72,17 @@ namespace ValsaVo.Tests
             mono.SaveChanges();
         }
 
+        /// <summary>Opens the first member from the members' list and clicks "+" on its Parentesco tab.</summary>
+        static Pessoa AdicionarParente()
+        {
+            main m = Main();
+            DuploClique(Abrir<PessoaLista>(m, "bt_s_gerir_membros"), 0);
+            Pessoa p = m.MdiChildren.OfType<Pessoa>().Single();
+            Ui.Get<XtraTabControl>(p, "xtraTabControl1").SelectedTabPage = Ui.Get<XtraTabPage>(p, "xtraTabParentesco");
+            Ui.Click(p, "simpleButton1");
+            return p;
+        }
+
         [Fact]
         public void MembroNovoApareceNaListaDeMembros()
         {
@@ -99,7 +111,7 @@ namespace ValsaVo.Tests
         [Fact]
         public void EditarPelaListaGuardaDadosEFotoETransfere()
         {
-            int id = NovaPessoa("Ana", new DateTime(1980, 5, 1));
+            int id = NovaPessoa("Ana", new DateTime(1980, 5, 1), 0);
             Ui.Run(() =>
             {
                 main m = Main();
@@ -114,6 +126,7 @@ namespace ValsaVo.Tests
             pessoa gravada = new monoEntities().pessoas.Single(x => x.id == id);
             Assert.Equal("Joana", gravada.nome);
             Assert.Equal("Lisboa", gravada.cidade);
+            Assert.Equal(0, gravada.activo);
             Assert.NotNull(gravada.foto);
             Assert.Equal(2, gravada.id_estado);
         }
@@ -130,14 +143,7 @@ namespace ValsaVo.Tests
                 Ui.Click(d, "btPesquisar");
                 Ui.Click(d, "btOk");
             });
-            Ui.Run(() =>
-            {
-                main m = Main();
-                DuploClique(Abrir<PessoaLista>(m, "bt_s_gerir_membros"), 0);
-                Pessoa p = m.MdiChildren.OfType<Pessoa>().Single();
-                Ui.Click(p, "simpleButton1");
-                Assert.Equal("Rui Silva", Grelha(p).GetRowCellValue(0, "nome"));
-            });
+            Ui.Run(() => Assert.Equal("Rui Silva", Grelha(AdicionarParente()).GetRowCellValue(0, "nome")));
         }
 
         [Fact]
@@ -301,12 +307,7 @@ namespace ValsaVo.Tests
                 Ui.Click(d, "btOk");
                 d.Close();
             });
-            Ui.Run(() =>
-            {
-                main m = Main();
-                DuploClique(Abrir<PessoaLista>(m, "bt_s_gerir_membros"), 0);
-                Ui.Click(m.MdiChildren.OfType<Pessoa>().Single(), "simpleButton1");
-            });
+            Ui.Run(() => AdicionarParente());
             Assert.StartsWith("Campo do nome vazio", Ui.Messages.Single());
             Assert.Empty(new monoEntities().pessoas_relacao);
         }

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using System.Collections.Generic;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -290,9 +289,9 @@ namespace ValsaVo.Tests
 
                 GraficoLinhaTesouraria gr = Abrir<GraficoLinhaTesouraria>(m, "barButtonItem22");
                 Ui.Click(gr, "btVer");
-                Dictionary<string, decimal[]> totais = Ui.Get<Dictionary<string, decimal[]>>(gr, "totais");
-                Assert.Equal(30m, totais["Receitas"][DateTime.Today.Month - 1]);
-                Assert.Equal(15m, totais["Despesas"].Sum());
+                ZedGraph.CurveList linhas = Ui.Get<ZedGraph.ZedGraphControl>(gr, "zgGrafico").GraphPane.CurveList;
+                Assert.Equal(30, linhas["Receitas"].Points[DateTime.Today.Month - 1].Y);
+                Assert.Equal(15, (linhas["Despesas"].Points as ZedGraph.PointPairList).Sum(p => p.Y));
             });
         }
     }

@@ -1,8 +1,8 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
 using DevExpress.XtraEditors;
+using ZedGraph;
 
 namespace ValsaVo.escoladom
 {
@@ -15,7 +15,7 @@ namespace ValsaVo.escoladom
         private DateEdit deInicio;
         private DateEdit deFim;
         private SimpleButton btVer;
-        private Chart chPresencas;
+        private ZedGraphControl chPresencas;
 
         public GraficoEscolaDomPorDia()
         {
@@ -28,12 +28,14 @@ namespace ValsaVo.escoladom
             DateTime inicio = deInicio.DateTime.Date, fim = deFim.DateTime.Date.AddDays(1);
             var datas = mono.escoladom_presencas.Where(p => p.presenca == true && p.escoladom_aula.data >= inicio && p.escoladom_aula.data < fim)
                 .Select(p => p.escoladom_aula.data).ToList();
-            chPresencas.Series.Clear();
-            Series s = chPresencas.Series.Add("Presenças");
-            s.ChartType = SeriesChartType.Area;
-            s.XValueType = ChartValueType.Date;
+            GraphPane gp = chPresencas.GraphPane;
+            gp.CurveList.Clear();
+            PointPairList pontos = new PointPairList();
             foreach (var g in datas.GroupBy(d => d.Date).OrderBy(g => g.Key))
-                s.Points.AddXY(g.Key, g.Count());
+                pontos.Add(new XDate(g.Key), g.Count());
+            gp.AddCurve("Presenças", pontos, System.Drawing.Color.SteelBlue, SymbolType.None).Line.Fill = new Fill(System.Drawing.Color.LightSteelBlue);
+            chPresencas.AxisChange();
+            chPresencas.Invalidate();
         }
 
         private void InitializeComponent()
@@ -41,7 +43,7 @@ namespace ValsaVo.escoladom
             deInicio = new DateEdit();
             deFim = new DateEdit();
             btVer = new SimpleButton();
-            chPresencas = new Chart();
+            chPresencas = new ZedGraphControl();
             SuspendLayout();
             LabelControl lbInicio = new LabelControl();
             lbInicio.Location = new System.Drawing.Point(12, 15);
@@ -62,7 +64,11 @@ namespace ValsaVo.escoladom
             btVer.Name = "btVer";
             btVer.Text = "Ver";
             btVer.Click += new EventHandler(btVer_Click);
-            chPresencas.ChartAreas.Add(new ChartArea("datas"));
+            chPresencas.GraphPane.Title.Text = "Presenças por dia";
+            chPresencas.GraphPane.XAxis.Type = AxisType.Date;
+            chPresencas.GraphPane.XAxis.Scale.Format = "dd/MM/yyyy";
+            chPresencas.GraphPane.XAxis.Title.Text = "Data";
+            chPresencas.GraphPane.YAxis.Title.Text = "Presenças";
             chPresencas.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             chPresencas.Location = new System.Drawing.Point(12, 44);
             chPresencas.Size = new System.Drawing.Size(760, 400);

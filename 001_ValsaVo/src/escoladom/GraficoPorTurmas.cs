@@ -1,8 +1,8 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
 using DevExpress.XtraEditors;
+using ZedGraph;
 
 namespace ValsaVo.escoladom
 {
@@ -15,7 +15,7 @@ namespace ValsaVo.escoladom
         private DateEdit deInicio;
         private DateEdit deFim;
         private SimpleButton btVer;
-        private Chart chPresencas;
+        private ZedGraphControl chPresencas;
 
         public GraficoPorTurmas()
         {
@@ -28,11 +28,13 @@ namespace ValsaVo.escoladom
             DateTime inicio = deInicio.DateTime.Date, fim = deFim.DateTime.Date.AddDays(1);
             var turmas = mono.escoladom_presencas.Where(p => p.presenca == true && p.escoladom_aula.data >= inicio && p.escoladom_aula.data < fim)
                 .Select(p => p.escoladom_aula.escoladom_turma.nome).ToList();
-            chPresencas.Series.Clear();
-            Series s = chPresencas.Series.Add("Presenças");
-            s.ChartType = SeriesChartType.Column;
-            foreach (var g in turmas.GroupBy(t => t).OrderBy(g => g.Key))
-                s.Points.AddXY(g.Key, g.Count());
+            GraphPane gp = chPresencas.GraphPane;
+            gp.CurveList.Clear();
+            var grupos = turmas.GroupBy(t => t).OrderBy(g => g.Key).ToList();
+            gp.XAxis.Scale.TextLabels = grupos.Select(g => g.Key).ToArray();
+            gp.AddBar("Presenças", null, grupos.Select(g => (double)g.Count()).ToArray(), System.Drawing.Color.SteelBlue);
+            chPresencas.AxisChange();
+            chPresencas.Invalidate();
         }
 
         private void InitializeComponent()
@@ -40,7 +42,7 @@ namespace ValsaVo.escoladom
             deInicio = new DateEdit();
             deFim = new DateEdit();
             btVer = new SimpleButton();
-            chPresencas = new Chart();
+            chPresencas = new ZedGraphControl();
             SuspendLayout();
             LabelControl lbInicio = new LabelControl();
             lbInicio.Location = new System.Drawing.Point(12, 15);
@@ -61,7 +63,10 @@ namespace ValsaVo.escoladom
             btVer.Name = "btVer";
             btVer.Text = "Ver";
             btVer.Click += new EventHandler(btVer_Click);
-            chPresencas.ChartAreas.Add(new ChartArea("turmas"));
+            chPresencas.GraphPane.Title.Text = "Presenças por turma";
+            chPresencas.GraphPane.XAxis.Type = AxisType.Text;
+            chPresencas.GraphPane.XAxis.Title.Text = "Turma";
+            chPresencas.GraphPane.YAxis.Title.Text = "Presenças";
             chPresencas.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             chPresencas.Location = new System.Drawing.Point(12, 44);
             chPresencas.Size = new System.Drawing.Size(760, 400);

@@ -1,15 +1,14 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using ZedGraph;
 
 namespace ValsaVo.tesouraria
 {
     /// <summary>
     /// Line chart of one year: the sum of the entries per month, one line per tipo de lançamento.
-    /// Drawn with GDI+, because Mono's System.Windows.Forms.DataVisualization cannot hold series.
     /// Nothing is changed.
     /// </summary>
     public class GraficoLinhaTesouraria : XtraForm
@@ -17,9 +16,7 @@ namespace ValsaVo.tesouraria
         private static readonly Color[] cores = { Color.Green, Color.Red, Color.Blue, Color.Orange };
         private NumericUpDown nudAno;
         private SimpleButton btVer;
-        private PictureBox pbGrafico;
-        /// <summary>Per tipo, the totals of months 1 to 12.</summary>
-        private Dictionary<string, decimal[]> totais;
+        private ZedGraphControl zgGrafico;
 
         public GraficoLinhaTesouraria()
         {
@@ -30,42 +27,25 @@ namespace ValsaVo.tesouraria
         {
             monoEntities mono = new monoEntities();
             DateTime inicio = new DateTime((int)nudAno.Value, 1, 1), fim = inicio.AddYears(1);
-            totais = mono.tesouraria_lancamentos.Where(l => l.data >= inicio && l.data < fim)
+            var tipos = mono.tesouraria_lancamentos.Where(l => l.data >= inicio && l.data < fim)
                 .Select(l => new { tipo = l.tesouraria_categoria.tesouraria_tipo_lancamento.nome_tipo, l.data, l.valor })
                 .ToList()
-                .GroupBy(l => l.tipo).OrderBy(g => g.Key)
-                .ToDictionary(g => g.Key, g => Enumerable.Range(1, 12).Select(m => g.Where(l => l.data.Month == m).Sum(l => l.valor)).ToArray());
-            pbGrafico.Refresh();
-        }
-
-        private void pbGrafico_Paint(object sender, PaintEventArgs e)
-        {
-            if (totais == null) return;
-            float x0 = 60, y0 = 10, w = pbGrafico.Width - 180, h = pbGrafico.Height - 40;
-            decimal max = Math.Max(1, totais.Values.SelectMany(v => v).DefaultIfEmpty().Max());
-            e.Graphics.DrawLine(Pens.Black, x0, y0, x0, y0 + h);
-            e.Graphics.DrawLine(Pens.Black, x0, y0 + h, x0 + w, y0 + h);
-            e.Graphics.DrawString(max.ToString("N2"), Font, Brushes.Black, 0, y0);
-            for (int m = 0; m < 12; m++)
-                e.Graphics.DrawString((m + 1).ToString(), Font, Brushes.Black, x0 + m * w / 11 - 5, y0 + h + 4);
-            int i = 0;
-            foreach (KeyValuePair<string, decimal[]> t in totais)
-            {
-                using (Pen p = new Pen(cores[i % cores.Length], 2))
-                {
-                    e.Graphics.DrawLines(p, t.Value.Select((v, m) => new PointF(x0 + m * w / 11, y0 + h - (float)(v / max) * h)).ToArray());
-                    e.Graphics.DrawLine(p, x0 + w + 20, y0 + 8 + i * 18, x0 + w + 40, y0 + 8 + i * 18);
-                }
-                e.Graphics.DrawString(t.Key, Font, Brushes.Black, x0 + w + 45, y0 + i * 18);
-                i++;
-            }
+                .GroupBy(l => l.tipo).OrderBy(g => g.Key).ToList();
+            GraphPane gp = zgGrafico.GraphPane;
+            gp.CurveList.Clear();
+            for (int i = 0; i < tipos.Count; i++)
+                gp.AddCurve(tipos[i].Key, Enumerable.Range(1, 12).Select(m => (double)m).ToArray(),
+                    Enumerable.Range(1, 12).Select(m => (double)tipos[i].Where(l => l.data.Month == m).Sum(l => l.valor)).ToArray(),
+                    cores[i % cores.Length], SymbolType.Circle).Line.Width = 2;
+            zgGrafico.AxisChange();
+            zgGrafico.Invalidate();
         }
 
         private void InitializeComponent()
         {
             nudAno = new NumericUpDown();
             btVer = new SimpleButton();
-            pbGrafico = new PictureBox();
+            zgGrafico = new ZedGraphControl();
             SuspendLayout();
             LabelControl lbAno = new LabelControl();
             lbAno.Location = new Point(12, 15);
@@ -81,14 +61,18 @@ namespace ValsaVo.tesouraria
             btVer.Name = "btVer";
             btVer.Text = "Ver";
             btVer.Click += new EventHandler(btVer_Click);
-            pbGrafico.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            pbGrafico.BackColor = Color.White;
-            pbGrafico.Location = new Point(12, 44);
-            pbGrafico.Size = new Size(760, 400);
-            pbGrafico.Name = "pbGrafico";
-            pbGrafico.Paint += new PaintEventHandler(pbGrafico_Paint);
+            zgGrafico.GraphPane.Title.Text = "Tesouraria";
+            zgGrafico.GraphPane.XAxis.Title.Text = "Mês";
+            zgGrafico.GraphPane.YAxis.Title.Text = "Valor";
+            zgGrafico.GraphPane.XAxis.Scale.Min = 1;
+            zgGrafico.GraphPane.XAxis.Scale.Max = 12;
+            zgGrafico.GraphPane.XAxis.Scale.MajorStep = 1;
+            zgGrafico.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            zgGrafico.Location = new Point(12, 44);
+            zgGrafico.Size = new Size(760, 400);
+            zgGrafico.Name = "zgGrafico";
             ClientSize = new Size(784, 456);
-            Controls.AddRange(new Control[] { lbAno, nudAno, btVer, pbGrafico });
+            Controls.AddRange(new Control[] { lbAno, nudAno, btVer, zgGrafico });
             Name = "GraficoLinhaTesouraria";
             Text = "Gráfico da Tesouraria";
             ResumeLayout(false);
