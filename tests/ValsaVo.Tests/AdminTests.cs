@@ -48,9 +48,12 @@ namespace ValsaVo.Tests
         /// (a timer of its own: Ui.OnDialog would also match the modal form that opens the dialog).</summary>
         static void Escolher(FileDialog dialogo, string ficheiro)
         {
+            // Mono's file dialog opens on the Desktop folder and complains when there is none.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             Timer t = new Timer { Interval = 200 };
             t.Tick += delegate
             {
+                if (!Ui.Get<Form>(dialogo, "form").Visible) return;
                 t.Dispose();
                 Ui.Get<ComboBox>(dialogo, "fileNameComboBox").Text = ficheiro;
                 Ui.Get<Button>(dialogo, "openSaveButton").PerformClick();

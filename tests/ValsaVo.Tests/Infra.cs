@@ -174,6 +174,8 @@ namespace ValsaVo.Tests
                 }
                 // Posted, so that a MessageBox the handler leads to finds the timer free again.
                 if (act != null) { seen.Remove(f); Form form = f; f.BeginInvoke((MethodInvoker)(() => act(form))); continue; }
+                // Only the innermost modal form is waited on: it is the one a user would answer.
+                if (f != Application.OpenForms.Cast<Form>().Last(o => o.Visible && o.Modal && !o.IsDisposed)) { seen.Remove(f); continue; }
                 if (!seen.ContainsKey(f)) seen[f] = DateTime.Now;
                 else if ((DateTime.Now - seen[f]).TotalSeconds > 1) { seen.Remove(f); f.DialogResult = DialogResult.Cancel; }
             }
