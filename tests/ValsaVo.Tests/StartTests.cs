@@ -52,10 +52,15 @@ namespace ValsaVo.Tests
         [Fact]
         public void LicencaInvalidaAbreExperEEncerraSemPerguntar()
         {
+            // Behind the notice main(int) still reads the receipt series (offering the new year) and the errors.
+            Db.Psql("-c", "UPDATE config SET valor = '2011' WHERE nome = 'serie'; INSERT INTO errors (data, message, stacktrace) VALUES ('ontem', 'falha', '')");
             exper visto = null;
             Ui.OnDialog<exper>(x => { visto = x; Ui.Click(x, "btFechar"); });
             main m = null;
+            Ui.Answer(DialogResult.OK, DialogResult.Yes);
             Ui.Run(() => m = new main(1));
+            Assert.Equal(DateTime.Now.Year.ToString(), new monoEntities().config.Single(c => c.nome == "serie").valor);
+            Assert.True(Ui.Get<DevExpress.XtraBars.BarButtonItem>(m, "btEnviarErros").Enabled);
             Assert.NotNull(visto);
             Assert.Contains("não é válida", Ui.Get<LabelControl>(visto, "lbEstado").Text);
             Assert.True(m.fexar);
@@ -67,8 +72,7 @@ namespace ValsaVo.Tests
         [Fact]
         public void AlterarChaveGravaNaConfig()
         {
-            // The click is posted: its MessageBoxes must not open inside the Ui timer's tick, which Mono doesn't re-enter.
-            Ui.OnDialog<DiaChave>(d => { Ui.Get<MemoEdit>(d, "memChave").Text = "CHAVE-NOVA"; d.BeginInvoke((Action)(() => Ui.Click(d, "btGravar"))); });
+            Ui.OnDialog<DiaChave>(d => { Ui.Get<MemoEdit>(d, "memChave").Text = "CHAVE-NOVA"; Ui.Click(d, "btGravar"); });
             Ui.Run(() =>
             {
                 main m = new main();
