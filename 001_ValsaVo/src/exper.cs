@@ -27,7 +27,7 @@ namespace ValsaVo
                 lbEstado.Text = "Está a usar uma licença de avaliação do programa.";
             else
                 lbEstado.Text = "A licença do programa não é válida (" + license.Status + ").";
-            lbEstado.Text += " Entre em contato com a DorsaTra para obter uma licença.";
+            lbEstado.Text += " Entre em contato com o suporte técnico para obter uma licença.";
         }
 
         private void btFechar_Click(object sender, EventArgs e)
