@@ -60,7 +60,7 @@ namespace ValsaVo.secretaria
             dePreenchimento.DateTime = p.data_preenchimento;
            txtEmail.Text = p.email.ToString();
            
-            txtFax.Text = p.fax.ToString();
+            txtFax.Text = p.fax;
 
             int result = 0;
             // The row index is found in the bound data source, so this depends on the lookups
