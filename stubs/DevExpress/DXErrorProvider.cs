@@ -55,5 +55,5 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     }
 
     public enum ConditionOperator { None, IsNotBlank }
-    public enum ValidationMode { Default, Auto, Manual }
+    public enum ValidationMode { Default, Manual }
 }

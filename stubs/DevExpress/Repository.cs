@@ -131,8 +131,7 @@ namespace DevExpress.XtraEditors.Controls
     public class EditorButton
     {
         public EditorButton() { }
-        public EditorButton(ButtonPredefines kind) { Kind = kind; }
-        public ButtonPredefines Kind { get; set; }
+        public EditorButton(ButtonPredefines kind) { }
     }
 
     public class EditorButtonCollection : List<EditorButton> { }
@@ -168,11 +167,11 @@ namespace DevExpress.XtraEditors.Controls
         public void AddRange(RadioGroupItem[] items) { base.AddRange(items); Owner?.Build(); }
     }
 
-    public enum ButtonPredefines { Glyph, Combo, Ellipsis }
+    public enum ButtonPredefines { Glyph, Combo }
     public enum BorderStyles { Default, NoBorder }
-    public enum TextEditStyles { Standard, DisableTextEditor }
-    public enum PictureSizeMode { Clip, Stretch, Zoom }
-    public enum PictureStoreMode { Default, Image, ByteArray }
+    public enum TextEditStyles { Standard }
+    public enum PictureSizeMode { Clip, Stretch }
+    public enum PictureStoreMode { Default, ByteArray }
 }
 
 namespace DevExpress.XtraEditors.Mask
@@ -190,6 +189,6 @@ namespace DevExpress.XtraEditors.Mask
         public bool UseMaskAsDisplayFormat { get; set; }
     }
 
-    public enum MaskType { None, DateTime, Numeric, RegEx, Regular, Simple }
-    public enum AutoCompleteType { None, Default, Strong, Optimistic }
+    public enum MaskType { None, Numeric, RegEx, Regular }
+    public enum AutoCompleteType { None }
 }

@@ -57,7 +57,7 @@ namespace DevExpress.Utils
         public FormatType FormatType { get; set; }
     }
 
-    public enum FormatType { None, Numeric, DateTime }
+    public enum FormatType { None, DateTime }
 
     // Rows of a DataSource: a DataTable's DefaultView, a list as it is, any other sequence (an Entity Framework
     // query) enumerated once into a List<T> of its element type.

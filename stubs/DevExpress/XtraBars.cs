@@ -15,14 +15,10 @@ namespace DevExpress.XtraBars
 {
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
-    public class ItemClickEventArgs : EventArgs
-    {
-        public ItemClickEventArgs(BarItem item) { Item = item; }
-        public BarItem Item { get; private set; }
-    }
+    public class ItemClickEventArgs : EventArgs { }
 
     public enum BarCanDockStyle { Bottom }
-    public enum BarDockStyle { None, Top, Bottom }
+    public enum BarDockStyle { None, Bottom }
     public enum BarItemLinkAlignment { Default, Left, Right }
 
     public abstract class BarItem : Component
@@ -34,7 +30,6 @@ namespace DevExpress.XtraBars
 
         public string Caption { get { return caption; } set { caption = value; Sync(); } }
         public bool Enabled { get { return enabled; } set { enabled = value; Sync(); } }
-        public string Hint { get; set; }
         public string Name { get; set; }
         public int Id { get; set; }
         public int ImageIndex { get; set; }
@@ -49,7 +44,7 @@ namespace DevExpress.XtraBars
         /// <summary>Clicks the item as a user would: nothing happens while it is disabled.</summary>
         public void PerformClick()
         {
-            if (enabled && ItemClick != null) ItemClick(this, new ItemClickEventArgs(this));
+            if (enabled && ItemClick != null) ItemClick(this, new ItemClickEventArgs());
         }
 
         protected virtual ToolStripItem CreateView()
@@ -73,7 +68,6 @@ namespace DevExpress.XtraBars
             foreach (ToolStripItem v in views)
             {
                 v.Text = caption ?? Name;
-                v.ToolTipText = Hint;
                 v.Enabled = enabled;
             }
         }

@@ -189,7 +189,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableAppearanceFocusedCell { get; set; }
     }
 
-    public enum DrawFocusRectStyle { None, CellFocus, RowFocus }
+    public enum DrawFocusRectStyle { None, RowFocus }
 }
 
 namespace DevExpress.XtraGrid.Views.BandedGrid

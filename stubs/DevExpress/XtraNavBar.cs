@@ -42,7 +42,6 @@ namespace DevExpress.XtraNavBar
         public string Caption { get { return caption; } set { caption = value; Sync(); } }
         public bool Visible { get { return visible; } set { visible = value; Sync(); } }
         public string Name { get; set; }
-        public string Hint { get; set; }
         public Image LargeImage { get; set; }
         public int SmallImageIndex { get; set; }
 #pragma warning disable 67

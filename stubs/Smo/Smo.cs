@@ -22,11 +22,11 @@ namespace Microsoft.SqlServer.Management.Smo
 {
     using Microsoft.SqlServer.Management.Common;
 
-    public enum BackupActionType { Database, Files, Log }
+    public enum BackupActionType { Database }
 
-    public enum DeviceType { File, Tape, LogicalDevice, Url }
+    public enum DeviceType { File }
 
-    public enum BackupTruncateLogType { TruncateOnly, NoTruncate, Truncate }
+    public enum BackupTruncateLogType { TruncateOnly }
 
     public class Server
     {
@@ -39,20 +39,16 @@ namespace Microsoft.SqlServer.Management.Smo
 
     public class DatabaseCollection
     {
-        public Database this[string name] { get { return new Database { Name = name }; } }
+        public Database this[string name] { get { return new Database(); } }
     }
 
-    public class Database
-    {
-        public string Name { get; set; }
-    }
+    public class Database { }
 
     public class BackupDeviceItem
     {
-        public BackupDeviceItem(string name, DeviceType deviceType) { Name = name; DeviceType = deviceType; }
+        public BackupDeviceItem(string name, DeviceType deviceType) { Name = name; }
 
         public string Name { get; set; }
-        public DeviceType DeviceType { get; set; }
     }
 
     public class BackupDeviceList : List<BackupDeviceItem> { }

@@ -18,6 +18,7 @@ namespace ValsaVo.tesouraria
         private DateEdit deFim;
         private LookUpEdit lueCaixa;
         private SimpleButton btVer;
+        private SimpleButton btImprimir;
         private GridControl gcMapa;
         private GridView gvMapa;
 
@@ -49,12 +50,20 @@ namespace ValsaVo.tesouraria
                 .Select(g => new { g.Key.tipo, g.Key.categoria, total = g.Sum(l => l.valor) }).ToList();
         }
 
+        private void btImprimir_Click(object sender, EventArgs e)
+        {
+            DevExpress.XtraPrinting.PrintableComponentLink link = new DevExpress.XtraPrinting.PrintableComponentLink(new System.ComponentModel.Container());
+            link.Component = gcMapa;
+            link.ShowPreview();
+        }
+
         private void InitializeComponent()
         {
             deInicio = new DateEdit();
             deFim = new DateEdit();
             lueCaixa = new LookUpEdit();
             btVer = new SimpleButton();
+            btImprimir = new SimpleButton();
             gcMapa = new GridControl();
             gvMapa = new GridView();
             SuspendLayout();
@@ -78,14 +87,19 @@ namespace ValsaVo.tesouraria
             btVer.Name = "btVer";
             btVer.Text = "Ver";
             btVer.Click += new EventHandler(btVer_Click);
+            btImprimir.Location = new System.Drawing.Point(700, 10);
+            btImprimir.Size = new System.Drawing.Size(75, 23);
+            btImprimir.Name = "btImprimir";
+            btImprimir.Text = "Imprimir";
+            btImprimir.Click += new EventHandler(btImprimir_Click);
             gcMapa.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             gcMapa.Location = new System.Drawing.Point(12, 44);
-            gcMapa.Size = new System.Drawing.Size(683, 400);
+            gcMapa.Size = new System.Drawing.Size(763, 400);
             gcMapa.Name = "gcMapa";
             gcMapa.MainView = gvMapa;
             gvMapa.GridControl = gcMapa;
-            ClientSize = new System.Drawing.Size(707, 456);
-            Controls.AddRange(new Control[] { lbPeriodo, lbCaixa, deInicio, deFim, lueCaixa, btVer, gcMapa });
+            ClientSize = new System.Drawing.Size(787, 456);
+            Controls.AddRange(new Control[] { lbPeriodo, lbCaixa, deInicio, deFim, lueCaixa, btVer, btImprimir, gcMapa });
             Name = "TesourariaMapa";
             Text = "Mapa da Tesouraria";
             Load += new EventHandler(TesourariaMapa_Load);
