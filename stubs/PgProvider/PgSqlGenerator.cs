@@ -331,12 +331,6 @@ namespace PgProvider
                 case DbExpressionKind.Divide: return Arithmetic(e, " / ");
                 case DbExpressionKind.Modulo: return Arithmetic(e, " % ");
                 case DbExpressionKind.UnaryMinus: return Leaf("(-" + Scalar(((DbArithmeticExpression)e).Arguments[0]).Sql + ")", e.ResultType);
-                case DbExpressionKind.Like:
-                {
-                    var l = (DbLikeExpression)e;
-                    string escape = l.Escape.ExpressionKind == DbExpressionKind.Null ? "''" : Scalar(l.Escape).Sql;
-                    return Leaf("(" + Scalar(l.Argument).Sql + " LIKE " + Scalar(l.Pattern).Sql + " ESCAPE " + escape + ")", e.ResultType);
-                }
                 case DbExpressionKind.Case:
                 {
                     var c = (DbCaseExpression)e;

@@ -59,18 +59,10 @@ namespace Microsoft.SqlServer.Management.Smo
         public string Database { get; set; }
         public BackupDeviceList Devices { get; } = new BackupDeviceList();
 
-        /// <summary>Runs pg_dump or psql against the server's host; a non-zero exit throws with the tool's stderr.</summary>
+        /// <summary>Runs pg_dump or psql against the server's host (the connection's Host); a non-zero exit throws with the tool's stderr.</summary>
         protected void Run(Server srv, string tool, string args)
         {
-            // The data source may read "tcp://host:port", "host:port" or a SQL Server style "host\instance".
-            string host = (srv.ConnectionContext.ServerInstance ?? "").Replace("tcp://", ""), port = "5432";
-            int i = host.LastIndexOf(':');
-            if (i > 0) { port = host.Substring(i + 1); host = host.Substring(0, i); }
-            host = host.Split('\\')[0];
-            if (host == "" || host == "." || host == "(local)" || host.Equals(Environment.MachineName, StringComparison.OrdinalIgnoreCase))
-                host = "127.0.0.1";
-
-            ProcessStartInfo psi = new ProcessStartInfo(tool, "-h " + host + " -p " + port + " -U " + Credencial("user") + " " + args)
+            ProcessStartInfo psi = new ProcessStartInfo(tool, "-h " + srv.ConnectionContext.ServerInstance + " -U " + Credencial("user") + " " + args)
             {
                 UseShellExecute = false,
                 RedirectStandardError = true,
