@@ -61,7 +61,7 @@ namespace ValsaVo
             set
             {
                 ReportPropertyChanging("ts");
-                _ts = StructuralObject.SetValidValue(value, true);
+                _ts = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ts");
             }
         }

@@ -103,9 +103,8 @@ namespace ValsaVo
                 // Like every non-key setter here, this reports a change even when the new value
                 // equals the old one. That assignment still marks the property as modified.
                 ReportPropertyChanging("ts");
-                // The true argument lets null through this setter, although the schema attribute
-                // says IsNullable=false.
-                _ts = StructuralObject.SetValidValue(value, true);
+                // The false argument rejects null, in line with IsNullable=false.
+                _ts = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ts");
             }
         }

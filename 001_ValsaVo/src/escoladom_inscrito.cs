@@ -100,9 +100,8 @@ namespace ValsaVo
                 // Unlike id, this setter and the other non-key setters always report a change,
                 // even for an equal value, so the property is still marked modified.
                 ReportPropertyChanging("ts");
-                // The true argument accepts null here, although the schema attribute says
-                // IsNullable=false.
-                _ts = StructuralObject.SetValidValue(value, true);
+                // The false argument rejects null, in line with IsNullable=false.
+                _ts = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ts");
             }
         }

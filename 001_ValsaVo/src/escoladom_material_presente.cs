@@ -97,9 +97,8 @@ namespace ValsaVo
                 // This setter and the other non-key setters report a change even for an equal
                 // value, so such an assignment still marks the property modified.
                 ReportPropertyChanging("ts");
-                // The true argument lets null pass, although the schema attribute says
-                // IsNullable=false.
-                _ts = StructuralObject.SetValidValue(value, true);
+                // The false argument rejects null, in line with IsNullable=false.
+                _ts = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ts");
             }
         }

@@ -77,7 +77,7 @@ namespace ValsaVo
                 // records the original value between the two calls, and a Changed call without a
                 // matching Changing throws.
                 ReportPropertyChanging("ts");
-                _ts = StructuralObject.SetValidValue(value, true);
+                _ts = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ts");
             }
         }

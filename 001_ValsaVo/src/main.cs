@@ -581,17 +581,20 @@ namespace ValsaVo {
         private void btCopiaDeSegurança_ItemClick(object sender, ItemClickEventArgs e) {
             Form fm = new administracao.CopiaSeguranca();
             fm.ShowDialog();
+            fm.Dispose();
         }
 
         private void btRestaurarBaseDeDados_ItemClick(object sender, ItemClickEventArgs e) {
             Form fm = new administracao.RestaurarCopiaSeguranca();
             fm.ShowDialog();
+            fm.Dispose();
         }
 
         private void btLogotipo_ItemClick(object sender, ItemClickEventArgs e) {
             
             dialog.DiaLogotipo dialog = new dialog.DiaLogotipo();
             dialog.ShowDialog();
+            dialog.Dispose();
            
         }
 
@@ -610,6 +613,7 @@ namespace ValsaVo {
         private void btAlterarChave_ItemClick(object sender, ItemClickEventArgs e) {
             Form fm = new ValsaVo.dialog.DiaChave();
             fm.ShowDialog();
+            fm.Dispose();
         }
 
         private void barButtonItem14_ItemClick_1(object sender, ItemClickEventArgs e) {
@@ -636,11 +640,14 @@ namespace ValsaVo {
                 System.Net.Mail.MailMessage email = new System.Net.Mail.MailMessage(de, para);
                 monoEntities entidades = new monoEntities();
                 string corpo = "";
-                foreach (error erro in entidades.errors)
+                // Only the errors read here are sent, and only they are deleted after the send.
+                System.Collections.Generic.List<error> enviados = entidades.errors.ToList();
+                foreach (error erro in enviados)
                 {
                     corpo += "Dados: " + erro.data + " Messagem: " + erro.message + " stacktrace: " + erro.stacktrace + "<br>";
                 }
                 email.Body = corpo;
+                email.IsBodyHtml = true;
                 email.Subject = "Envios de erros em " + DateTime.Now + " de " + d.Idcliente + " - " + d.Nome;
                 System.Net.NetworkCredential a = new System.Net.NetworkCredential("erros@remetente.example", "<SMTP_PASSWORD>", "");
                 smtp.Credentials = a;
@@ -651,7 +658,7 @@ namespace ValsaVo {
                 // This mirrors the start-up check: the button is disabled once there is nothing
                 // left to send.
                 btEnviarErros.Enabled = false;
-                foreach (error erro in entidades.errors)
+                foreach (error erro in enviados)
                 {
                     entidades.DeleteObject(erro);
                 }

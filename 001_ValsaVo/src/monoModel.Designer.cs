@@ -91,7 +91,7 @@ namespace ValsaVo
             {
                 OntsChanging(value);
                 ReportPropertyChanging("ts");
-                _ts = StructuralObject.SetValidValue(value, true);
+                _ts = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ts");
                 OntsChanged();
             }
@@ -482,7 +482,7 @@ namespace ValsaVo
             {
                 OntsChanging(value);
                 ReportPropertyChanging("ts");
-                _ts = StructuralObject.SetValidValue(value, true);
+                _ts = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ts");
                 OntsChanged();
             }
@@ -631,7 +631,7 @@ namespace ValsaVo
             {
                 OntsChanging(value);
                 ReportPropertyChanging("ts");
-                _ts = StructuralObject.SetValidValue(value, true);
+                _ts = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ts");
                 OntsChanged();
             }
@@ -959,7 +959,7 @@ namespace ValsaVo
             {
                 OntsChanging(value);
                 ReportPropertyChanging("ts");
-                _ts = StructuralObject.SetValidValue(value, true);
+                _ts = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ts");
                 OntsChanged();
             }

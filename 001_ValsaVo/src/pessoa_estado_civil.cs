@@ -72,7 +72,7 @@ namespace ValsaVo
             {
                 OntsChanging(value);
                 ReportPropertyChanging("ts");
-                _ts = StructuralObject.SetValidValue(value, true);
+                _ts = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ts");
                 OntsChanged();
             }

@@ -99,7 +99,7 @@ namespace ValsaVo
                 // the new value equals the old one. So every assignment on a tracked entry reaches
                 // the change tracker.
                 ReportPropertyChanging("ts");
-                _ts = StructuralObject.SetValidValue(value, true);
+                _ts = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ts");
             }
         }

@@ -150,7 +150,8 @@ namespace ValsaVo.Tests
             Db.Psql("-c", "INSERT INTO tesouraria_caixas (nome, ativa) VALUES ('Antes', true)");
             Ui.OnDialog<administracao.CopiaSeguranca>(c => { Ui.Click(c, "barButtonItem1"); c.Close(); });
             Ui.Run(() => { main m = new main(); m.Show(); Ui.Click(m, "btCopiaDeSegurança"); });
-            string copia = new DirectoryInfo(Directory.GetCurrentDirectory()).GetFiles("backup_mono_*").OrderBy(f => f.LastWriteTime).Last().FullName;
+            // The copy goes to the backup folder that CopiaSeguranca makes beside the program.
+            string copia = new DirectoryInfo(Path.Combine(Directory.GetCurrentDirectory(), "backup")).GetFiles("backup_mono_*").OrderBy(f => f.LastWriteTime).Last().FullName;
             Db.Psql("-c", "UPDATE tesouraria_caixas SET nome = 'Depois'");
             string estado = null;
             Modal<RestaurarCopiaSeguranca>("btRestaurarBaseDeDados", r =>

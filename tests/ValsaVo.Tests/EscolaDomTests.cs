@@ -151,6 +151,10 @@ namespace ValsaVo.Tests
                 typeof(GridView).GetMethod("RaiseDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(Ui.Get<GridView>(g, "gridView1"), null);
                 AdicionarTurma t = g.MdiParent.MdiChildren.OfType<AdicionarTurma>().Single();
                 Ui.Get<DevExpress.XtraTab.XtraTabControl>(t, "xtraTabControl1").SelectedTabPage = Ui.Get<DevExpress.XtraTab.XtraTabPage>(t, "xtraTabPage3");
+                // Closed with no material chosen, the picker changes nothing.
+                Ui.OnDialog<ValsaVo.dialog.DiaMaterial>(d => d.Close());
+                Ui.Click(t, "btAdicionarMaterial");
+                Assert.Empty(new monoEntities().errors);
                 Ui.OnDialog<ValsaVo.dialog.DiaMaterial>(d => Ui.Click(d, "btOk"));
                 Ui.Click(t, "btAdicionarMaterial");
                 Assert.Equal(2, Ui.Get<GridView>(t, "gvAlunos").DataRowCount);

@@ -92,7 +92,7 @@ namespace ValsaVo.Tests
             Assert.Equal("12/2024", Texto(r, "xrNumeroRecibo"));
             Assert.EndsWith(" Ana Silva", Texto(r, "xrLabel3"));
             Assert.EndsWith(" 123456789", Texto(r, "xrLbContribuinte"));
-            Assert.EndsWith(" " + 25.50m + " €", Texto(r, "xrLabel5"));
+            Assert.EndsWith(" 25,50 €", Texto(r, "xrLabel5"));
             Assert.EndsWith(" Cheque", Texto(r, "xrLabel6"));
             Assert.Contains(Licenca, Ui.Messages);
         }
@@ -106,7 +106,8 @@ namespace ValsaVo.Tests
             NotaInterna n = Gerar(() => new NotaInterna(l.id));
             Assert.EndsWith(" Receitas", Texto(n, "xrLabel1"));
             Assert.EndsWith(" Ofertas", Texto(n, "xrLabel3"));
-            Assert.EndsWith(" " + 1234.5m.ToString("N2") + " €", Texto(n, "xrLabel4"));
+            // The amount is written in the configured culture (pt-PT), like its currency symbol.
+            Assert.EndsWith(" " + 1234.5m.ToString("N2", System.Globalization.CultureInfo.GetCultureInfo("pt-PT")) + " €", Texto(n, "xrLabel4"));
             Assert.Equal("Ana Silva", Texto(n, "xrPessoa"));
             Assert.Equal("Oferta de Natal", Texto(n, "xrDescritivo"));
             Assert.Contains(Licenca, Ui.Messages);

@@ -147,6 +147,46 @@ namespace ValsaVo.Tests
         }
 
         [Fact]
+        public void ParenteEscolhidoETrocadoPorNaoMembroGuardaONomeEscrito()
+        {
+            NovaPessoa("Ana", new DateTime(1980, 5, 1));
+            NovaPessoa("Rui", new DateTime(1950, 1, 1));
+            Ui.OnDialog<diaAddRelacao>(d =>
+            {
+                Ui.Get<RadioGroup>(d, "checkEdit1").SelectedIndex = 0;
+                Ui.OnDialog<DiaPessoa>(dp => { Ui.Get<TextEdit>(dp, "txtPesquisa").Text = "rui"; Ui.Click(dp, "btOk"); });
+                Ui.Click(d, "btPesquisar");
+                Ui.Get<RadioGroup>(d, "checkEdit1").SelectedIndex = 1;
+                Ui.Get<TextEdit>(d, "txtNome").Text = "Maria";
+                Ui.Click(d, "btOk");
+            });
+            Ui.Run(() => AdicionarParente());
+            pessoa_relacao r = new monoEntities().pessoas_relacao.Single();
+            Assert.Equal("Maria", r.nome_pessoa);
+            Assert.Null(r.id_de_pessoa);
+        }
+
+        [Fact]
+        public void CriancaTransferidaParaMembroMostraOBatismoEAProfissao()
+        {
+            int id = NovaPessoa("Ana", new DateTime(2010, 5, 1));
+            Db.Psql("-c", "UPDATE pessoas SET id_estado = 3");
+            Ui.Run(() =>
+            {
+                main m = Main();
+                DuploClique(Abrir<PessoaLista>(m, "bt_s_gerir_crianca"), 0);
+                Pessoa p = m.MdiChildren.OfType<Pessoa>().Single();
+                Assert.False(Ui.Get<XtraTabPage>(p, "xtraTabBatismo").PageVisible);
+                Ui.Click(p, "btTransferirParaMembro");
+                Assert.True(Ui.Get<XtraTabPage>(p, "xtraTabBatismo").PageVisible);
+                Assert.True(Ui.Get<TextEdit>(p, "txtProfissao").Visible);
+                Ui.Get<TextEdit>(p, "txtIgreja").Text = "Igreja de Lisboa";
+                Ui.Click(p, "btGravar");
+            });
+            Assert.Equal("Igreja de Lisboa", new monoEntities().pessoas.Single(x => x.id == id).pessoa_batismo.igreja);
+        }
+
+        [Fact]
         public void CriaCargoEAtribuiAoMembroEscolhido()
         {
             NovaPessoa("Ana", new DateTime(1980, 5, 1));

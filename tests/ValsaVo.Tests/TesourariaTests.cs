@@ -109,6 +109,24 @@ namespace ValsaVo.Tests
         }
 
         [Fact]
+        public void EntradaSemPessoaAlteradaComPessoaGanhaOSeuRecibo()
+        {
+            int ana = NovaPessoa("Ana");
+            Ui.Run(() =>
+            {
+                main m = Preparar();
+                Lancar(Abrir<LancarEntrada>(m, "bt_lancar_entrada"), "10");
+                DuploClique(Abrir<LancamentoLista>(m, "btLancamentoLista"), "Lancamentos", 0);
+                Ui.Answer(DialogResult.OK, DialogResult.No);
+                Lancar(m.MdiChildren.OfType<LancarEntrada>().Last(), "10", ana);
+            });
+            monoEntities mono = new monoEntities();
+            tesouraria_recibo recibo = mono.tesouraria_recibos.Single();
+            Assert.Equal(mono.tesouraria_lancamentos.Single().id, recibo.id_lancamento);
+            Assert.Equal("Ana Silva", recibo.nome_completo);
+        }
+
+        [Fact]
         public void SaidaUsaACategoriaPesquisadaEMovimentoGrava()
         {
             int n = 0;

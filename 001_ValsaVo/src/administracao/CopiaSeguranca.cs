@@ -70,7 +70,7 @@ namespace ValsaVo.administracao
                 String dataActual = DateTime.Now.ToString("MM_dd_yyyy_HH_mm_ss");
 
                 // criar dispositivo de backup
-                BackupDeviceItem bdi = new BackupDeviceItem("backup_mono_" + DateTime.Now.ToString("MM_dd_yyyy_HH_mm_ss"), DeviceType.File);
+                BackupDeviceItem bdi = new BackupDeviceItem(localBackUp + "/backup_mono_" + dataActual, DeviceType.File);
 
                 SqlConnection cn = new SqlConnection();
                 // estabele a conexao com o SQL server e obter a BD mono
@@ -112,6 +112,8 @@ namespace ValsaVo.administracao
             {
                 components.Dispose();
             }
+            if (disposing)
+                mono.Dispose();
             base.Dispose(disposing);
         }
 

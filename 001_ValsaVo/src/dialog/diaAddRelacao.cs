@@ -51,6 +51,8 @@ namespace ValsaVo.dialog
             else
             {
                 lbNome.Text = "";
+                // A member picked before no longer counts: the typed non-member is saved.
+                id_de = -1;
                 btPesquisar.Visible = false;
                 lbtxtNome.Visible = true;
                 lbtxtProfissao.Visible = true;
@@ -145,12 +147,12 @@ namespace ValsaVo.dialog
                         mono.AddTopessoas_relacao(pr);
                         mono.SaveChanges();
                         mb.GravadoSucesso();
+                        this.Close();
                     }
                     catch (Exception er)
                     {
                         this.mb.Erro(er);
                     }
-                    this.Close();
                 }
                 else
                 {
@@ -223,12 +225,12 @@ namespace ValsaVo.dialog
                         mono.AddTopessoas_relacao(pr);
                         mono.SaveChanges();
                         mb.GravadoSucesso();
+                        this.Close();
                     }
                     catch (Exception er)
                     {
                         this.mb.Erro(er);
                     }
-                    this.Close();
                 }
                 else
                 {

@@ -1011,6 +1011,8 @@ namespace ValsaVo.escoladom
             DiaMaterial dm = new DiaMaterial();
             dm.ShowDialog();
             int i = dm.getId();
+            // dm.getId() below 0 means no material was chosen, and then nothing is changed.
+            if (i < 0) return;
             try
             {
                 // Counts only active links, so a deactivated link for the same pair falls through

@@ -10,6 +10,8 @@ namespace ValsaVo.escoladom
             {
                 components.Dispose();
             }
+            if (disposing && mono != null)
+                mono.Dispose();
             base.Dispose(disposing);
         }
 

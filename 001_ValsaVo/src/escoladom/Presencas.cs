@@ -59,8 +59,9 @@ namespace ValsaVo.escoladom
         //Vai buscar os dados à base dados
         private DataTable loadData()
         {
-            // Each call replaces the context. Presencas_Load calls loadData last, so saving works
-            // on the context created here.
+            // Each call replaces the context and releases the one before. Presencas_Load calls
+            // loadData last, so saving works on the context created here.
+            mono.Dispose();
             mono = new monoEntities();
             DataTable tabela = new DataTable();
             tabela.Columns.Add("id", typeof(int));
@@ -133,6 +134,7 @@ namespace ValsaVo.escoladom
 
         private void createGrid1()
         {
+            mono.Dispose();
             mono = new monoEntities();
 
             GridColumn id_col = new GridColumn();

@@ -50,6 +50,8 @@ namespace ValsaVo.secretaria {
             if (disposing && components != null) {
                 components.Dispose();
             }
+            if (disposing && mono != null)
+                mono.Dispose();
             base.Dispose(disposing);
         }
 
@@ -218,7 +220,9 @@ namespace ValsaVo.secretaria {
 
         private void btGravar_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e) {
             // A new context on each click, so the edit path reloads the row from the database and
-            // ignores anything left in the context from load.
+            // ignores anything left in the context from load. The one it replaces is released.
+            if (mono != null)
+                mono.Dispose();
             mono = new monoEntities();
             DialogResult result;
             int qtd_cargos;
@@ -236,11 +240,11 @@ namespace ValsaVo.secretaria {
                     result = MessageBox.Show("Cargo ja existente. Pretende gravar na mesma?", "Cargo existente", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (result == DialogResult.Yes) {
                         gravar_novo();
-                        btImprimir.Visible = true;
+                        btImprimir.Visible = id > -1;
                     }
                 } else {
                     gravar_novo();
-                    btImprimir.Visible = true;
+                    btImprimir.Visible = id > -1;
                 }
             } 
             // editar existente

@@ -209,6 +209,11 @@ namespace ValsaVo.secretaria
 
         private void refresh_state()
         {
+            // A transfer changes the status of an open form: what another status hid shows again
+            // before the branches below hide what this one hides.
+            xtraTabControl1.TabPages[2].PageVisible = true;
+            lbhabilitacao.Visible = lbProfissao.Visible = txtProfissao.Visible = luHabilitacao.Visible = true;
+
             if ((estado == 1) && novo == true)
             {
                 this.Text = "Novo membro";

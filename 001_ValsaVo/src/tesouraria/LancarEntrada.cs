@@ -115,8 +115,7 @@ namespace ValsaVo.tesouraria
                     }
                 }
             }
-            else
-                this.Text = "Alterar Entrada";
+            this.Text = "Alterar Entrada";
         }
 
         private void btGravar_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
@@ -152,9 +151,9 @@ namespace ValsaVo.tesouraria
                             if (id == -1)
                                 mono.tesouraria_lancamentos.AddObject(tmp);
 
+                            mono.SaveChanges();
                             txtLancamento.Text = tmp.id.ToString();
                             id = tmp.id;
-                            mono.SaveChanges();
 
                             mb.GravadoSucesso();
                             nbImprimir.Visible = true;
@@ -167,7 +166,7 @@ namespace ValsaVo.tesouraria
                             // receipt's emission date, so a new receipt never falls before one
                             // already printed.
                             if (mono.tesouraria_recibos.Where(t => t.data_emissao > tmp.data && t.impresso == true).Count() > 0)
-                                MessageBox.Show("Não é possivel lançar o valor associado a uma pessoa com esta data. Já existe um recibo lançado e impresso posterior a esta data. A data do último recibo é a seguinte: " + mono.tesouraria_recibos.Where(t => t.data_emissao > tmp.data).First().data_emissao.ToShortDateString(), "Lançamento invalido", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                MessageBox.Show("Não é possivel lançar o valor associado a uma pessoa com esta data. Já existe um recibo lançado e impresso posterior a esta data. A data do último recibo é a seguinte: " + mono.tesouraria_recibos.Where(t => t.data_emissao > tmp.data && t.impresso == true).OrderByDescending(t => t.data_emissao).First().data_emissao.ToShortDateString(), "Lançamento invalido", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             else
                             {
                                 // Once the receipt for this entry is printed, the entry can no
@@ -218,8 +217,8 @@ namespace ValsaVo.tesouraria
                                     recibo.morada = tmp.pessoa.morada1 + "\n" + tmp.pessoa.morada2;
                                     recibo.nome_completo = tmp.pessoa.nome + " " + tmp.pessoa.sobrenome;
 
-                                    // The receipt is added to the context only when the entry
-                                    // itself is new.
+                                    // A new entry's receipt is added here; the link below adds a
+                                    // new receipt of an existing entry to the context.
                                     if (id == -1)
                                         mono.tesouraria_recibos.AddObject(recibo);
                                     recibo.tesouraria_lancamento = tmp;
@@ -264,6 +263,9 @@ namespace ValsaVo.tesouraria
                 }
                 catch (Exception erro)
                 {
+                    // What a failed save left pending is dropped, so that saving again doesn't insert it twice.
+                    foreach (System.Data.Objects.ObjectStateEntry pendente in mono.ObjectStateManager.GetObjectStateEntries(System.Data.EntityState.Added))
+                        mono.Detach(pendente.Entity);
                     mb.Erro(erro);
                 }
             }

@@ -17,6 +17,8 @@ namespace ValsaVo.tesouraria
             {
                 components.Dispose();
             }
+            if (disposing && mono != null)
+                mono.Dispose();
             base.Dispose(disposing);
         }
 

@@ -86,10 +86,9 @@ namespace Print.tesouraria
                 xrPessoa.Visible = false;
             }
             
-            // Only the currency symbol follows the configured culture. The "N2" number uses the
-            // thread's current culture, so 1234.5 prints as "1,234.50" under en-US whatever
-            // culture is configured.
-            xrLabel4.Text = xrLabel4.Text + " " + t_lanc.valor.ToString("N2") + " " + CultureInfo.GetCultureInfo(mono.config.Where(p=>p.nome == "culture_info").First().valor).NumberFormat.CurrencySymbol;
+            // The "N2" number and the currency symbol both follow the configured culture, whatever
+            // the thread's culture is.
+            xrLabel4.Text = xrLabel4.Text + " " + t_lanc.valor.ToString("N2", CultureInfo.GetCultureInfo(mainDir)) + " " + CultureInfo.GetCultureInfo(mono.config.Where(p=>p.nome == "culture_info").First().valor).NumberFormat.CurrencySymbol;
             xrLabel1.Text = xrLabel1.Text + " " + t_lanc.tesouraria_categoria.tesouraria_tipo_lancamento.nome_tipo;
             xrLabel3.Text = xrLabel3.Text + " " + t_lanc.tesouraria_categoria.nome;
 
@@ -106,6 +105,8 @@ namespace Print.tesouraria
             {
                 components.Dispose();
             }
+            if (disposing && mono != null)
+                mono.Dispose();
             base.Dispose(disposing);
         }
 

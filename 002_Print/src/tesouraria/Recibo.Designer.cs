@@ -10,6 +10,8 @@ namespace Print.tesouraria
             {
                 components.Dispose();
             }
+            if (disposing && mono != null)
+                mono.Dispose();
             base.Dispose(disposing);
         }
 

@@ -65,7 +65,7 @@ namespace Print.tesouraria
             xrData.Text = query.data_emissao.ToLongDateString();
             // e.g. receipt 12 in series 3 shows "12/3".
             xrNumeroRecibo.Text = query.numero_recibo.ToString() + "/" + query.serie_recibo.ToString();
-            xrLabel5.Text = xrLabel5.Text + " " + query.tesouraria_lancamento.valor.ToString() + " " + CultureInfo.GetCultureInfo(mono.config.Where(v => v.nome == "culture_info").First().valor).NumberFormat.CurrencySymbol;
+            xrLabel5.Text = xrLabel5.Text + " " + query.tesouraria_lancamento.valor.ToString(CultureInfo.GetCultureInfo(culture)) + " " + CultureInfo.GetCultureInfo(mono.config.Where(v => v.nome == "culture_info").First().valor).NumberFormat.CurrencySymbol;
 
             string cult = mono.config.Where(v => v.nome == "culture_info").First().valor;
 
