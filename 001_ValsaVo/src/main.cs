@@ -613,7 +613,6 @@ namespace ValsaVo {
         private void btAlterarChave_ItemClick(object sender, ItemClickEventArgs e) {
             Form fm = new ValsaVo.dialog.DiaChave();
             fm.ShowDialog();
-            fm.Dispose();
         }
 
         private void barButtonItem14_ItemClick_1(object sender, ItemClickEventArgs e) {
