@@ -16,7 +16,7 @@ database() {
   fi
   if ! psql -h 127.0.0.1 -U postgres -lqt | cut -d'|' -f1 | grep -qw mono; then
     psql -q -h 127.0.0.1 -U postgres -c "CREATE DATABASE mono"
-    psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U postgres -d mono -f 001_ValsaVo/src/monoModel.sql
+    psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U postgres -d mono -f ValsaVo/monoModel.sql
   fi
 }
 
@@ -33,7 +33,7 @@ case "${1:-}" in
     dotnet test tests/ValsaVo.Tests ;;
   start)
     database; display
-    dotnet build 001_ValsaVo/src/ValsaVo.csproj -v q -nologo
-    cd 001_ValsaVo/src/bin/Debug/net48 && exec mono ValsaVo.exe ;;
+    dotnet build ValsaVo/ValsaVo.csproj -v q -nologo
+    cd ValsaVo/bin/Debug/net48 && exec mono ValsaVo.exe ;;
   *) echo "usage: $0 test|start"; exit 2 ;;
 esac
