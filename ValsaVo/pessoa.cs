@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 
 namespace ValsaVo
 {
-    #region Contexts
+    #region Entities
     
     /// <summary>
     /// No Metadoc information for this EntityType is available
