@@ -101,10 +101,10 @@ namespace ValsaVo {
             id_utilizador = id;
 
             // First() throws if no user row has this id.
-            utilizador k = (from pe in entidades.utilizadores
-                            where pe.id == id
-                            select pe).First();
-            if (!k.direito_administração)
+            utilizador autenticado = (from pe in entidades.utilizadores
+                                      where pe.id == id
+                                      select pe).First();
+            if (!autenticado.direito_administração)
                 ribbon_administracao.Visible = false;
             else {
                 // Among users with administration rights, only id 1 (or lower) sees the users
@@ -112,14 +112,14 @@ namespace ValsaVo {
                 if (id > 1)
                     rpgUtilizadores.Visible = false;
             }
-            if (!k.direito_escola_dominical)
+            if (!autenticado.direito_escola_dominical)
                 ribbon_escolaDominical.Visible = false;
-            if (!k.direito_secretaria)
+            if (!autenticado.direito_secretaria)
                 ribbon_secretaria.Visible = false;
-            if (!k.direito_tesouraria)
+            if (!autenticado.direito_tesouraria)
                 ribbon_tesouraria.Visible = false;
 
-            barUtilizador.Caption = "Utilizador autenticado: " + k.nome_completo + "                           ";
+            barUtilizador.Caption = "Utilizador autenticado: " + autenticado.nome_completo + "                           ";
 
             // The receipt series follows the calendar year and is kept as text in config "serie".
             // For example, "2011" stored while the clock says 2012 offers a switch to 2012. A
@@ -341,9 +341,9 @@ namespace ValsaVo {
                                     where p.estado == "Congregado"
                                     select p).First();
 
-            Form formListaMembros = new secretaria.PessoaLista(estado.id);
-            formListaMembros.MdiParent = this;
-            formListaMembros.Show();
+            Form formListaCongregados = new secretaria.PessoaLista(estado.id);
+            formListaCongregados.MdiParent = this;
+            formListaCongregados.Show();
         }
 
         /// <summary>
@@ -370,9 +370,9 @@ namespace ValsaVo {
                                     where p.estado == "Criança"
                                     select p).First();
 
-            Form formListaMembros = new secretaria.PessoaLista(estado.id);
-            formListaMembros.MdiParent = this;
-            formListaMembros.Show();
+            Form formListaCriancas = new secretaria.PessoaLista(estado.id);
+            formListaCriancas.MdiParent = this;
+            formListaCriancas.Show();
 
         }
 
@@ -648,8 +648,7 @@ namespace ValsaVo {
                 email.Body = corpo;
                 email.IsBodyHtml = true;
                 email.Subject = "Envios de erros em " + DateTime.Now + " de " + d.Idcliente + " - " + d.Nome;
-                System.Net.NetworkCredential a = new System.Net.NetworkCredential("erros@remetente.example", "<SMTP_PASSWORD>", "");
-                smtp.Credentials = a;
+                smtp.Credentials = new System.Net.NetworkCredential("erros@remetente.example", "<SMTP_PASSWORD>", "");
                 // Error rows are deleted only after Send returns. If sending throws, they stay in
                 // the table for a later attempt.
                 smtp.Send(email);

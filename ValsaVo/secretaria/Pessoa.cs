@@ -13,6 +13,7 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraEditors.Controls;
 
 using Print.secretaria;
+using ValsaVo.classes.enums;
 using ValsaVo.classes.utils;
 using ValsaVo.dialog;
 
@@ -62,23 +63,17 @@ namespace ValsaVo.secretaria
            
             txtFax.Text = p.fax;
 
-            int result = 0;
             // The row index is found in the bound data source, so this depends on the lookups
             // filled in membro_novo_Load.
-            result = luEstadoCivil.Properties.GetDataSourceRowIndex("id", p.id_estado_civil.ToString());
-            luEstadoCivil.ItemIndex = result;
+            luEstadoCivil.ItemIndex = luEstadoCivil.Properties.GetDataSourceRowIndex("id", p.id_estado_civil.ToString());
             
-            result = luHabilitacao.Properties.GetDataSourceRowIndex("id", p.id_habilitacao.ToString());
-            luHabilitacao.ItemIndex = result;
+            luHabilitacao.ItemIndex = luHabilitacao.Properties.GetDataSourceRowIndex("id", p.id_habilitacao.ToString());
 
-            result = luNacionalidade.Properties.GetDataSourceRowIndex("id", p.id_nacionalidade.ToString());
-            luNacionalidade.ItemIndex = result;
+            luNacionalidade.ItemIndex = luNacionalidade.Properties.GetDataSourceRowIndex("id", p.id_nacionalidade.ToString());
 
-            result = luNaturalidade.Properties.GetDataSourceRowIndex("id", p.id_naturalidade.ToString());
-            luNaturalidade.ItemIndex = result;
+            luNaturalidade.ItemIndex = luNaturalidade.Properties.GetDataSourceRowIndex("id", p.id_naturalidade.ToString());
 
-            result = luTipodoc.Properties.GetDataSourceRowIndex("id", p.id_tipo_documento.ToString());
-            luTipodoc.ItemIndex = result;
+            luTipodoc.ItemIndex = luTipodoc.Properties.GetDataSourceRowIndex("id", p.id_tipo_documento.ToString());
 
             txtDistrito.Text = p.regiao_1;
             txtCidade.Text = p.cidade;
@@ -91,13 +86,12 @@ namespace ValsaVo.secretaria
             txtProfissao.Text = p.profissão.ToString();
 
             // The stored byte is the combo index: 0 is Masculino, 1 is Feminino.
-            cbSexo.SelectedIndex = (int)p.sexo;
+            cbSexo.SelectedIndex = p.sexo;
     
 
             txtSobrenome.Text = p.sobrenome.ToString();
 
-            result = lulPaises.Properties.GetDataSourceRowIndex("id", p.id_pais.ToString());
-            lulPaises.ItemIndex = result;
+            lulPaises.ItemIndex = lulPaises.Properties.GetDataSourceRowIndex("id", p.id_pais.ToString());
 
             txtTelefone.Text = p.telefone.ToString();
             txtTelemovel.Text = p.telemovel.ToString();
@@ -187,11 +181,7 @@ namespace ValsaVo.secretaria
             // Union needs the three anonymous types to be identical, with the same member names,
             // types and order. Keep the projections in step. It also drops rows equal in every
             // field, but the relation id keeps distinct rows apart.
-            var pp = pessoas2.Union(pessoas3) ;
-
-            var pp2 = pp.Union(pessoas1) ;
-
-            gcRelacao.DataSource = pp2.ToList();
+            gcRelacao.DataSource = pessoas2.Union(pessoas3).Union(pessoas1).ToList();
 
 
         }
@@ -214,18 +204,18 @@ namespace ValsaVo.secretaria
             xtraTabControl1.TabPages[2].PageVisible = true;
             lbhabilitacao.Visible = lbProfissao.Visible = txtProfissao.Visible = luHabilitacao.Visible = true;
 
-            if ((estado == 1) && novo == true)
+            if ((estado == (int)EstadoPessoa.Membro) && novo == true)
             {
                 this.Text = "Novo membro";
             }
 
-            else if ((estado == 2) && novo == true)
+            else if ((estado == (int)EstadoPessoa.Congregado) && novo == true)
             {
                 this.Text = "Novo Congregado";
                 // TabPages[2] is the Batismo tab, the third page added in InitializeComponent.
                 xtraTabControl1.TabPages[2].PageVisible = false;
             }
-            else if ((estado == 1) && novo == false)
+            else if ((estado == (int)EstadoPessoa.Membro) && novo == false)
             {
                 this.Text = "Alterar Membro";
                 nbgImpressao.Visible = true;
@@ -235,7 +225,7 @@ namespace ValsaVo.secretaria
                 btTransferirParaMembro.Visible = false;
 
             }
-            else if ((estado == 2) && novo == false)
+            else if ((estado == (int)EstadoPessoa.Congregado) && novo == false)
             {
                 this.Text = "Alterar Congregado";
                 xtraTabControl1.TabPages[2].PageVisible = false;
@@ -243,7 +233,7 @@ namespace ValsaVo.secretaria
                 btTransferirParaCrianca.Visible = true;
                 btTransferirParaMembro.Visible = true;
             }
-            else if ((estado == 3))
+            else if ((estado == (int)EstadoPessoa.Crianca))
             {
                 
                 if (novo == true)
@@ -529,7 +519,7 @@ namespace ValsaVo.secretaria
                     // stores only the baptism, because p is added to the context further down.
                     // Only status 1 (member) keeps baptism data, which matches refresh_state
                     // hiding the Batismo tab for statuses 2 and 3.
-                    if (estado < 2)
+                    if (estado < (int)EstadoPessoa.Congregado)
                     {
                         bool novoBatismo = novo == true || p.pessoa_batismo == null;
 
@@ -598,9 +588,7 @@ namespace ValsaVo.secretaria
                             // Shown in units of 1000 bytes, for example 2,450,000 bytes shows as
                             // 2450kb. At this point the rest of the record is already saved, and
                             // the success message below still appears.
-                            long ll;
-                            ll = fotob.Length / 1000;
-                            MessageBox.Show("O tamanho da foto é maior do que permitido (2MB). Redimensionne a foto e volte a guardar. O tamanho da foto que tentou guardar é de: " + ll.ToString() + "kb", "Tamanho da foto acima do permitido", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            MessageBox.Show("O tamanho da foto é maior do que permitido (2MB). Redimensionne a foto e volte a guardar. O tamanho da foto que tentou guardar é de: " + (fotob.Length / 1000).ToString() + "kb", "Tamanho da foto acima do permitido", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                         }
 
@@ -654,9 +642,7 @@ namespace ValsaVo.secretaria
                          where a.id == id
                          select a).First();
 
-                int result = 0;
-                result = lulPaises.Properties.GetDataSourceRowIndex("id", p.id_pais.ToString());
-                lulPaises.ItemIndex = result;
+                lulPaises.ItemIndex = lulPaises.Properties.GetDataSourceRowIndex("id", p.id_pais.ToString());
             }
         }
 
@@ -717,10 +703,10 @@ namespace ValsaVo.secretaria
            
 
             // The member card is printed only for a saved member (status 1).
-            if ((!novo) && (estado == 1))
+            if ((!novo) && (estado == (int)EstadoPessoa.Membro))
             {
-                Print.secretaria.CartaoMembro ciii = new CartaoMembro(id);
-                ciii.ShowPreview();
+                Print.secretaria.CartaoMembro cartao = new CartaoMembro(id);
+                cartao.ShowPreview();
             }
 
         }
@@ -792,12 +778,12 @@ namespace ValsaVo.secretaria
                      where pp.id == id
                      select pp).First();
 
-            p.id_estado = 1;
+            p.id_estado = (int)EstadoPessoa.Membro;
             
             ent.SaveChanges();
             mb.GravadoSucesso();
 
-            estado = 1;
+            estado = (int)EstadoPessoa.Membro;
             refresh_state();
         }
 
@@ -809,12 +795,12 @@ namespace ValsaVo.secretaria
                      where pp.id == id
                      select pp).First();
 
-            p.id_estado = 2;
+            p.id_estado = (int)EstadoPessoa.Congregado;
 
             ent.SaveChanges();
             mb.GravadoSucesso();
 
-            estado = 2;
+            estado = (int)EstadoPessoa.Congregado;
             refresh_state();
         }
 
@@ -826,12 +812,12 @@ namespace ValsaVo.secretaria
                      where pp.id == id
                      select pp).First();
 
-            p.id_estado = 3;
+            p.id_estado = (int)EstadoPessoa.Crianca;
 
             ent.SaveChanges();
             mb.GravadoSucesso();
 
-            estado = 3;
+            estado = (int)EstadoPessoa.Crianca;
             refresh_state();
         }
 
