@@ -9,7 +9,6 @@ using ValsaVo.classes.utils;
 using Microsoft.SqlServer.Management.Common;
 using Microsoft.SqlServer.Management.Smo;
 using System.IO;
-using System.Data.SqlClient;
 
 
 namespace ValsaVo.administracao
@@ -72,7 +71,6 @@ namespace ValsaVo.administracao
                 // criar dispositivo de backup
                 BackupDeviceItem bdi = new BackupDeviceItem(localBackUp + "/backup_mono_" + dataActual, DeviceType.File);
 
-                SqlConnection cn = new SqlConnection();
                 // estabele a conexao com o SQL server e obter a BD mono
                 ServerConnection serverConnection = new ServerConnection(mono.Connection.DataSource);
                 // Only the server name is passed, so SMO connects with Windows authentication.

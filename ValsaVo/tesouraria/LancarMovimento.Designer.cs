@@ -273,7 +273,7 @@ namespace ValsaVo.tesouraria
             Controls.Add(splitContainerControl1);
             Name = "LancarMovimento";
             Text = "Lançar Movimento";
-            Load += new System.EventHandler(LancarEntrada_Load);
+            Load += new System.EventHandler(LancarMovimento_Load);
             ((System.ComponentModel.ISupportInitialize)(splitContainerControl1)).EndInit();
             splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(navBarControl1)).EndInit();

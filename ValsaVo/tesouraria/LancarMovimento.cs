@@ -31,7 +31,7 @@ namespace ValsaVo.tesouraria
             this.novo = _novo;
         }
 
-        private void LancarEntrada_Load(object sender, EventArgs e)
+        private void LancarMovimento_Load(object sender, EventArgs e)
         {
             mono = new monoEntities();
             int id_utilizador = main.id_utilizador;
@@ -73,15 +73,15 @@ namespace ValsaVo.tesouraria
         {
             // A fresh context is used, and later saves go through it too.
             mono = new monoEntities();
-            tesouraria_lancamento is_tesouraria_lancamento = mono.tesouraria_lancamentos.Where(p => p.id == id).First();
-            txtLancamento.Text = is_tesouraria_lancamento.id.ToString();
-            txtDescricao.Text = is_tesouraria_lancamento.descricao;
-            txtValor.Text = is_tesouraria_lancamento.valor.ToString();
-            lueCaixa.EditValue = is_tesouraria_lancamento.id_caixa;
-            lueCategoria.EditValue = is_tesouraria_lancamento.id_categoria;
-            deData.EditValue = is_tesouraria_lancamento.data;
+            tesouraria_lancamento lanc = mono.tesouraria_lancamentos.Where(p => p.id == id).First();
+            txtLancamento.Text = lanc.id.ToString();
+            txtDescricao.Text = lanc.descricao;
+            txtValor.Text = lanc.valor.ToString();
+            lueCaixa.EditValue = lanc.id_caixa;
+            lueCategoria.EditValue = lanc.id_categoria;
+            deData.EditValue = lanc.data;
             nbImprimir.Visible = true;
-            lueMetodoPagamento.EditValue = is_tesouraria_lancamento.id_metodo_pagamento;
+            lueMetodoPagamento.EditValue = lanc.id_metodo_pagamento;
             this.Text = "Alterar Movimento";
         }
 
@@ -91,30 +91,30 @@ namespace ValsaVo.tesouraria
             {
                 try
                 {
-                    tesouraria_lancamento is_tesouraria_lancamento;
-                    if (id > -1) is_tesouraria_lancamento = mono.tesouraria_lancamentos.Where(p => p.id == id).First();
-                    else is_tesouraria_lancamento = new tesouraria_lancamento();
-                    is_tesouraria_lancamento.descricao = txtDescricao.Text;
+                    tesouraria_lancamento lanc;
+                    if (id > -1) lanc = mono.tesouraria_lancamentos.Where(p => p.id == id).First();
+                    else lanc = new tesouraria_lancamento();
+                    lanc.descricao = txtDescricao.Text;
                     // Only the cash box is checked above. A null category or payment method makes
                     // its cast throw, and the catch below reports that.
-                    is_tesouraria_lancamento.id_caixa = (int)lueCaixa.EditValue;
-                    is_tesouraria_lancamento.id_categoria = (int)lueCategoria.EditValue;
+                    lanc.id_caixa = (int)lueCaixa.EditValue;
+                    lanc.id_categoria = (int)lueCategoria.EditValue;
                     // The text is parsed with the current culture. Text that is not a number
                     // throws and is reported by the catch.
-                    is_tesouraria_lancamento.valor = Convert.ToDecimal(txtValor.Text);
-                    is_tesouraria_lancamento.data = deData.DateTime.Date;
-                    is_tesouraria_lancamento.id_utilizador = main.id_utilizador;
-                    is_tesouraria_lancamento.id_metodo_pagamento = (int)lueMetodoPagamento.EditValue;
+                    lanc.valor = Convert.ToDecimal(txtValor.Text);
+                    lanc.data = deData.DateTime.Date;
+                    lanc.id_utilizador = main.id_utilizador;
+                    lanc.id_metodo_pagamento = (int)lueMetodoPagamento.EditValue;
 
                     // An existing row is already tracked by the context, so SaveChanges updates it
                     // without adding.
-                    if (id == -1) mono.tesouraria_lancamentos.AddObject(is_tesouraria_lancamento);
+                    if (id == -1) mono.tesouraria_lancamentos.AddObject(lanc);
                     mono.SaveChanges();
                     mb.GravadoSucesso();
-                    txtLancamento.Text = is_tesouraria_lancamento.id.ToString();
+                    txtLancamento.Text = lanc.id.ToString();
                     // Keeping the generated id makes the next save update this row rather than
                     // insert a copy, and the print handler uses it.
-                    id = is_tesouraria_lancamento.id;
+                    id = lanc.id;
                     this.load_dados();
                     nbImprimir.Visible = true;
                 }
