@@ -751,7 +751,7 @@ namespace ValsaVo.escoladom
                 // Only counts attendance rows that are marked present and belong to this
                 // enrolment. Attendance from the person's earlier enrolments in other classes is
                 // not included.
-                int aulasDadas = this.mono.escoladom_presencas.Where(abc => abc.id_inscrito == ei.id && abc.presenca == true).Count();
+                int aulasAssistidas = this.mono.escoladom_presencas.Where(p => p.id_inscrito == ei.id && p.presenca == true).Count();
                 // Age is whole days divided by 365.25, truncated. For example, 3653 days gives
                 // 10.001, so 10; 3652 days gives 9.998, so 9. Near a birthday the result depends
                 // on how many leap days fell in between.
@@ -759,7 +759,7 @@ namespace ValsaVo.escoladom
                         
                 // The "id" column holds the enrolment (escoladom_inscrito) id, not the person id.
                 // btApagarAluno_Click looks the row up by it.
-                data_alunos.Rows.Add(ei.id, ei.pessoa.nome, ei.pessoa.sobrenome, idade, aulasDadas);
+                data_alunos.Rows.Add(ei.id, ei.pessoa.nome, ei.pessoa.sobrenome, idade, aulasAssistidas);
             }
             return data_alunos;
         }
@@ -774,7 +774,7 @@ namespace ValsaVo.escoladom
             data_professores.Columns.Add("naulas", typeof(int));
             foreach (escoladom_inscrito ei in this.mono.escoladom_inscritos.Where(pro => pro.data_fim == null && pro.id_turma == this.id && pro.escoladom_tipo_inscrito.tipom == "Professor").ToList())
             {
-                int aulasDadas = this.mono.escoladom_presencas.Where(abc => abc.id_inscrito == ei.id && abc.presenca == true).Count();
+                int aulasDadas = this.mono.escoladom_presencas.Where(p => p.id_inscrito == ei.id && p.presenca == true).Count();
                 int idade = (int)(DateTime.Today.Subtract(ei.pessoa.data_nascimento).Days / 365.25);
 
                 // As with students, "id" here is the enrolment id that btApagarProfessor_Click

@@ -72,13 +72,13 @@ namespace ValsaVo.escoladom
             // caso exista presenças
             if (mono.escoladom_presencas.Where(p => p.id_aula == id).Count() > 0)
             {
-                escoladom_presenca presencar = mono.escoladom_presencas.Where(p => p.id_aula == id).First();
+                escoladom_presenca presenca = mono.escoladom_presencas.Where(p => p.id_aula == id).First();
                 // With existing records, the rows come only from enrolled students already
                 // recorded for this lesson. Visitors are left out here and shown in the second
                 // grid.
                 novo = false;
 
-                foreach (escoladom_material_presente emp in mono.escoladom_material_presentes.Where(p => p.id_presenca == presencar.id))
+                foreach (escoladom_material_presente emp in mono.escoladom_material_presentes.Where(p => p.id_presenca == presenca.id))
                 {
                     tabela.Columns.Add(emp.escoladom_material.nome, typeof(bool));
                     teste = mono.escoladom_material_presentes.Where(p => p.id_material == emp.id && p.id_presenca == null).Count();
@@ -93,9 +93,9 @@ namespace ValsaVo.escoladom
                     row.SetField("presenca", pr.presenca);
 
                     //colocar o material em cada uma das colunas
-                    foreach (escoladom_material_presente materiosa in mono.escoladom_material_presentes.Where(p => p.id_presenca == pr.id))
+                    foreach (escoladom_material_presente emp in mono.escoladom_material_presentes.Where(p => p.id_presenca == pr.id))
                     {
-                        row.SetField(materiosa.escoladom_material.nome, materiosa.presente);
+                        row.SetField(emp.escoladom_material.nome, emp.presente);
                     }
 
                     tabela.Rows.Add(row);
