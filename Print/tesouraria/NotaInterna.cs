@@ -53,20 +53,17 @@ namespace Print.tesouraria
             xrLbPessoa.Text = lang.getNode("notaInterna-f5");
         }
         
-        private void CartaMudanca_BeforePrint(object sender, PrintEventArgs e)
+        private void NotaInterna_BeforePrint(object sender, PrintEventArgs e)
         {
-            string mainDir;
-            var config = mono.config;
+            string culture;
             // First() throws if the config table has no "culture_info" row, which aborts the
             // print.
-            mainDir = config.Where(pes => pes.nome == "culture_info").First().valor;
+            culture = mono.config.Where(c => c.nome == "culture_info").First().valor;
             // This must run before the captions are extended below. It resets them to the bare
             // translated text, so a repeated BeforePrint never stacks the appended values.
-            loadLanguage(mainDir);
-            Header header = new Header();
-            Bottom bottom = new Bottom();
-            xrSubHeader.ReportSource = header;
-            xrSubBottom.ReportSource = bottom;
+            loadLanguage(culture);
+            xrSubHeader.ReportSource = new Header();
+            xrSubBottom.ReportSource = new Bottom();
             // First() throws when no treasury entry has this id.
             var t_lanc = mono.tesouraria_lancamentos.Where(tl => tl.id == id).First();
             // With no description or no linked person, the caption and value are both hidden, so
@@ -88,7 +85,7 @@ namespace Print.tesouraria
             
             // The "N2" number and the currency symbol both follow the configured culture, whatever
             // the thread's culture is.
-            xrLabel4.Text = xrLabel4.Text + " " + t_lanc.valor.ToString("N2", CultureInfo.GetCultureInfo(mainDir)) + " " + CultureInfo.GetCultureInfo(mono.config.Where(p=>p.nome == "culture_info").First().valor).NumberFormat.CurrencySymbol;
+            xrLabel4.Text = xrLabel4.Text + " " + t_lanc.valor.ToString("N2", CultureInfo.GetCultureInfo(culture)) + " " + CultureInfo.GetCultureInfo(mono.config.Where(p=>p.nome == "culture_info").First().valor).NumberFormat.CurrencySymbol;
             xrLabel1.Text = xrLabel1.Text + " " + t_lanc.tesouraria_categoria.tesouraria_tipo_lancamento.nome_tipo;
             xrLabel3.Text = xrLabel3.Text + " " + t_lanc.tesouraria_categoria.nome;
 
@@ -310,7 +307,7 @@ namespace Print.tesouraria
             this.PageWidth = 827;
             this.PaperKind = System.Drawing.Printing.PaperKind.A4;
             this.Version = "11.2";
-            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.CartaMudanca_BeforePrint);
+            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.NotaInterna_BeforePrint);
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
 
         }

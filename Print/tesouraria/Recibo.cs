@@ -44,22 +44,19 @@ namespace Print.tesouraria
             // Must be set before loadLanguage runs and before pages print, because loadLanguage
             // and xrOriginal_PrintOnPage both build Language from this field. First() throws if
             // there is no culture_info config row.
-            culture = mono.config.Where(pes => pes.nome == "culture_info").First().valor;
+            culture = mono.config.Where(c => c.nome == "culture_info").First().valor;
 
             // Resets the labels that the lines below extend with +=, so the data is added to fresh
             // text.
             loadLanguage();
 
-            Print.secretaria.Header hea = new Print.secretaria.Header();
-            Print.secretaria.Bottom bot = new Print.secretaria.Bottom();
-
-            this.xrSubHeader.ReportSource = hea;
-            this.xrSubBottom.ReportSource = bot;
+            this.xrSubHeader.ReportSource = new Print.secretaria.Header();
+            this.xrSubBottom.ReportSource = new Print.secretaria.Bottom();
 
             // First() throws if no receipt has this id.
             var query = mono.tesouraria_recibos.Where(p => p.id == id).First();
 
-            xrLabel6.Text += " " + query.tesouraria_lancamento.tesouraria_metodos_pagamento.metodo; ;
+            xrLabel6.Text += " " + query.tesouraria_lancamento.tesouraria_metodos_pagamento.metodo;
             xrLabel3.Text += " " + query.nome_completo;
             xrLbContribuinte.Text += " " + query.contribuinte;
             xrData.Text = query.data_emissao.ToLongDateString();
