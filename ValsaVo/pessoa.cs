@@ -9,7 +9,7 @@ namespace ValsaVo
     #region Entities
     
     /// <summary>
-    /// No Metadoc information for this EntityType is available
+    /// No Metadata Documentation available.
     /// </summary>
     [EdmEntityTypeAttribute(NamespaceName="monoModel", Name="pessoa")]
     [Serializable()]
@@ -66,7 +66,7 @@ namespace ValsaVo
         #region Primitive Properties
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
@@ -93,7 +93,7 @@ namespace ValsaVo
         partial void OnidChanged();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -117,7 +117,7 @@ namespace ValsaVo
         partial void OntsChanged();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -141,7 +141,7 @@ namespace ValsaVo
         partial void Onid_batismoChanged();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -165,7 +165,7 @@ namespace ValsaVo
         partial void Onid_estadoChanged();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -189,7 +189,7 @@ namespace ValsaVo
         partial void Onid_estado_civilChanged();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -213,7 +213,7 @@ namespace ValsaVo
         partial void Onid_nacionalidadeChanged();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -237,7 +237,7 @@ namespace ValsaVo
         partial void Onid_naturalidadeChanged();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -261,7 +261,7 @@ namespace ValsaVo
         partial void Onid_tipo_documentoChanged();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -285,7 +285,7 @@ namespace ValsaVo
         partial void Onid_habilitacaoChanged();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -309,7 +309,7 @@ namespace ValsaVo
         partial void OnnomeChanged();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -333,7 +333,7 @@ namespace ValsaVo
         partial void OnsobrenomeChanged();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -357,7 +357,7 @@ namespace ValsaVo
         partial void Onnumero_documentoChanged();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -381,7 +381,7 @@ namespace ValsaVo
         partial void OncontribuinteChanged();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -405,7 +405,7 @@ namespace ValsaVo
         partial void Ondata_nascimentoChanged();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -429,7 +429,7 @@ namespace ValsaVo
         partial void OntelefoneChanged();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -453,7 +453,7 @@ namespace ValsaVo
         partial void OntelemovelChanged();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -477,7 +477,7 @@ namespace ValsaVo
         partial void OnfaxChanged();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -501,7 +501,7 @@ namespace ValsaVo
         partial void OnemailChanged();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -525,7 +525,7 @@ namespace ValsaVo
         partial void OnprofissãoChanged();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -549,7 +549,7 @@ namespace ValsaVo
         partial void Ondata_preenchimentoChanged();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -573,7 +573,7 @@ namespace ValsaVo
         partial void OnsexoChanged();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -597,7 +597,7 @@ namespace ValsaVo
         partial void OnactivoChanged();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -621,7 +621,7 @@ namespace ValsaVo
         partial void Oncodigo_postal1Changed();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -645,7 +645,7 @@ namespace ValsaVo
         partial void Oncodigo_postal2Changed();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -669,7 +669,7 @@ namespace ValsaVo
         partial void Onmorada1Changed();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -693,7 +693,7 @@ namespace ValsaVo
         partial void Onmorada2Changed();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -717,7 +717,7 @@ namespace ValsaVo
         partial void Onid_paisChanged();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -741,7 +741,7 @@ namespace ValsaVo
         partial void OnnotasChanged();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
@@ -765,7 +765,7 @@ namespace ValsaVo
         partial void OncidadeChanged();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -789,7 +789,7 @@ namespace ValsaVo
         partial void OnfotoChanged();
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -816,7 +816,7 @@ namespace ValsaVo
         #region Navigation Properties
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
@@ -834,7 +834,7 @@ namespace ValsaVo
             }
         }
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
@@ -854,7 +854,7 @@ namespace ValsaVo
         }
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
@@ -872,7 +872,7 @@ namespace ValsaVo
             }
         }
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
@@ -892,7 +892,7 @@ namespace ValsaVo
         }
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
@@ -914,7 +914,7 @@ namespace ValsaVo
         }
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
@@ -932,7 +932,7 @@ namespace ValsaVo
             }
         }
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
@@ -952,7 +952,7 @@ namespace ValsaVo
         }
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
@@ -970,7 +970,7 @@ namespace ValsaVo
             }
         }
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
@@ -990,7 +990,7 @@ namespace ValsaVo
         }
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
@@ -1008,7 +1008,7 @@ namespace ValsaVo
             }
         }
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
@@ -1028,7 +1028,7 @@ namespace ValsaVo
         }
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
@@ -1046,7 +1046,7 @@ namespace ValsaVo
             }
         }
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
@@ -1066,7 +1066,7 @@ namespace ValsaVo
         }
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
@@ -1088,7 +1088,7 @@ namespace ValsaVo
         }
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
@@ -1110,7 +1110,7 @@ namespace ValsaVo
         }
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
@@ -1128,7 +1128,7 @@ namespace ValsaVo
             }
         }
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
@@ -1148,7 +1148,7 @@ namespace ValsaVo
         }
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
@@ -1166,7 +1166,7 @@ namespace ValsaVo
             }
         }
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
@@ -1186,7 +1186,7 @@ namespace ValsaVo
         }
         
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
@@ -1208,7 +1208,7 @@ namespace ValsaVo
         }
     
         /// <summary>
-        /// No Metadoc information for this property is available
+        /// No Metadata Documentation available.
         /// </summary>
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
