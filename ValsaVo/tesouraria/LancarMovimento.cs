@@ -9,11 +9,11 @@ namespace ValsaVo.tesouraria
     {
         private monoEntities mono;
 
+        private bool novo = false;
         /// <summary>
         /// -1 marks a movement not yet stored. The save handler inserts while it is -1 and updates
         /// the stored row otherwise.
         /// </summary>
-        private bool novo = false;
         private int id = -1;
         private ValsaVo.classes.utils.Mensagembox mb = new ValsaVo.classes.utils.Mensagembox();
 
